@@ -453,13 +453,13 @@ namespace EwidencjaZamowienPublicznych
                 // At or above the EU threshold: construction works stay in this band below
                 // 20000000, and other types stay in it below 10000000. Example: works at 15000000
                 // fall here, while supplies at 15000000 fall into the next band.
-                if ((taskType == Enums.TaskTypes.Roboty_budowlane && (d.Value < 20000000)) || ((d.Value < 10000000)))
+                if ((taskType == Enums.TaskTypes.RobotyBudowlane && (d.Value < 20000000)) || ((d.Value < 10000000)))
                 {
                     txtWartoscSzacunkowaProg.Text = "powyżej progów UE do najwyższych progów";
                     return;
                 }
 
-                if ((taskType == Enums.TaskTypes.Roboty_budowlane && (d.Value >= 20000000)) || ((d.Value >= 10000000)))
+                if ((taskType == Enums.TaskTypes.RobotyBudowlane && (d.Value >= 20000000)) || ((d.Value >= 10000000)))
                 {
                     txtWartoscSzacunkowaProg.Text = "powyżej najwyższych wartości";
                     return;
@@ -502,51 +502,51 @@ namespace EwidencjaZamowienPublicznych
 
                 // With no selection, either because the combo is unbound or the value is null, the
                 // list for the unrestricted tender is shown.
-                ProcedureTypes? tryb = ProcedureTypes.PrzetargNieograniczony;
+                ProcedureTypes? tryb = ProcedureTypes.Nieograniczony;
                 if (cboTrybPostepowania.SelectedValue != null)
                 {
                     tryb = (ProcedureTypes?)cboTrybPostepowania.SelectedValue;
                 }
                 if (!tryb.HasValue)
                 {
-                    tryb = ProcedureTypes.PrzetargNieograniczony;
+                    tryb = ProcedureTypes.Nieograniczony;
                 }
 
                 switch (tryb.Value)
                 {
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.ZamowieniePoniżej30tys:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.Ponizej30euro:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 4 pkt. 8)");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.ZamowieniaMocyProdukcyjnychPowierzonePrzezPacjentow:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.WylaczoneSpodUstawy:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("--wybierz--");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.ZamowieniaMocyProdukcyjnychPowierzonePrzezWykonawcow:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.Uproszczone:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 5a");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.PrzetargNieograniczony:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.Nieograniczony:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 39 - przetarg nieograniczony");
                         cboPodstawaPrawna.Items.Add("art. 99 w zw. z art. 39 - przetarg nieograniczony");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.PrzetargOgraniczony:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.Ograniczony:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 47 - przetarg ograniczony");
                         cboPodstawaPrawna.Items.Add("art. 99 w zw. z art. 47 - przetarg ograniczony - umowa ramowa");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.NegocjacjeZogloszeniem:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.NegocjacjeZOgloszeniem:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 54, 55 ust. 1 pkt. 1) - negocjacje z ogłoszeniem – po przetargu");
                         cboPodstawaPrawna.Items.Add("art. 54, 55 ust. 1 pkt. 2) - negocjacje z ogłoszeniem – wyjątkowy charakter zamówienia");
@@ -564,7 +564,7 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.NegocjacjeBezogloszenia:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.NegocjacjeBezOgloszenia:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 61art. 61, 62 ust. 1 pkt. 1) - negocjacje bez ogłoszenia – po przetargu");
                         cboPodstawaPrawna.Items.Add("art. 61, 62 ust. 1 pkt. 2) - negocjacje bez ogłoszenia – po konkursie");
@@ -574,7 +574,7 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.ZamowienieZWolnejRęki:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.ZamowienieWolnaReka:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 66, 67 ust. 1 pkt. 1) lit a) - zamówienie z wolnej ręki – przyczyny techniczne o obiektywnym charakterze");
                         cboPodstawaPrawna.Items.Add("art. 66, 67 ust. 1 pkt. 1) lit b) - zamówienie z wolnej ręki – ochrona praw wyłącznych");
@@ -594,19 +594,19 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.LicytacjaElektroniczna:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.ZapytanieOCene:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 69");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.AukcjaElektroniczna:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.LiczytacjaElektroniczna:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 74");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
-                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.DuzaWartosciaUmowy:
+                    case EwidencjaZamowienPublicznych.Enums.ProcedureTypes.DynamicznySystemZakupow:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 102");
                         cboPodstawaPrawna.SelectedIndex = 0;

@@ -55,7 +55,7 @@ namespace EwidencjaZamowienPublicznych
             cboSposobRozstrzygniecia.DisplayMember = "Value";
             cboSposobRozstrzygniecia.ValueMember = "Key";
             // Default for a new record; a stored settlement type overrides it below.
-            cboSposobRozstrzygniecia.SelectedValue = Enums.SettlementTypes.NotDecided;
+            cboSposobRozstrzygniecia.SelectedValue = Enums.SettlementTypes.PostepowanieWToku;
 
             if (Postepowanie != null)
             {
@@ -393,13 +393,13 @@ namespace EwidencjaZamowienPublicznych
         {
             try
             {
-                var dealType = Enums.DealTypes.Other;
+                var dealType = Enums.DealTypes.Klasyczne;
                 if (cboRodzajZamowienia.SelectedValue != null)
                 {
                     dealType = (Enums.DealTypes)cboRodzajZamowienia.SelectedValue;
                 }
 
-                var taskType = Enums.TaskTypes.Other;
+                var taskType = Enums.TaskTypes.Dostawy;
                 if (cboTypZamowienia.SelectedValue != null)
                 {
                     taskType = (Enums.TaskTypes)cboTypZamowienia.SelectedValue;
@@ -434,10 +434,10 @@ namespace EwidencjaZamowienPublicznych
                     return;
                 }
 
-                // The top limit is 20 000 000 for PublicContract and 10 000 000 for everything
-                // else. Example: 12 000 000 falls in this band for PublicContract but in the next
+                // The top limit is 20 000 000 for RobotyBudowlane and 10 000 000 for everything
+                // else. Example: 12 000 000 falls in this band for RobotyBudowlane but in the next
                 // one for any other type.
-                if ((taskType == Enums.TaskTypes.PublicContract && wartoscSzacunkowaNetto.Value < 20000000M)
+                if ((taskType == Enums.TaskTypes.RobotyBudowlane && wartoscSzacunkowaNetto.Value < 20000000M)
                     || wartoscSzacunkowaNetto.Value < 10000000M)
                 {
                     txtWartoscSzacunkowaProg.Text = "powyżej progów UE do najwyższych progów";
@@ -446,7 +446,7 @@ namespace EwidencjaZamowienPublicznych
 
                 // This test is always true when reached, since the previous test covered the
                 // complement.
-                if ((taskType == Enums.TaskTypes.PublicContract && wartoscSzacunkowaNetto.Value >= 20000000M)
+                if ((taskType == Enums.TaskTypes.RobotyBudowlane && wartoscSzacunkowaNetto.Value >= 20000000M)
                     || wartoscSzacunkowaNetto.Value >= 10000000M)
                 {
                     txtWartoscSzacunkowaProg.Text = "powyżej najwyższych wartości";
@@ -678,7 +678,7 @@ namespace EwidencjaZamowienPublicznych
         /// <summary>
         /// Rebuilds the legal-basis list for the chosen procedure type and selects the first entry.
         /// The tooltip and text are cleared and the combo disabled first, so a type not listed
-        /// below leaves it empty and disabled. A null type is treated as Other.
+        /// below leaves it empty and disabled. A null type is treated as Ponizej30euro.
         /// </summary>
         private void recalculatePodstawaPrawna()
         {
@@ -688,7 +688,7 @@ namespace EwidencjaZamowienPublicznych
                 cboPodstawaPrawna.Text = string.Empty;
                 cboPodstawaPrawna.Enabled = false;
 
-                var procedureType = new Enums.ProcedureTypes?(Enums.ProcedureTypes.Other);
+                var procedureType = new Enums.ProcedureTypes?(Enums.ProcedureTypes.Ponizej30euro);
 
                 if (cboTrybPostepowania.SelectedValue != null)
                 {
@@ -696,34 +696,34 @@ namespace EwidencjaZamowienPublicznych
                 }
 
                 if (procedureType == null)
-                    procedureType = Enums.ProcedureTypes.Other;
+                    procedureType = Enums.ProcedureTypes.Ponizej30euro;
 
                 switch (procedureType.Value)
                 {
-                    case Enums.ProcedureTypes.Other:
+                    case Enums.ProcedureTypes.Ponizej30euro:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 4 pkt. 8)");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
                         
-                    // For Openned the single item is a placeholder. The actual article is chosen
+                    // For WylaczoneSpodUstawy the single item is a placeholder. The actual article is chosen
                     // through cboPodstawaPrawna_DropDown.
-                    case Enums.ProcedureTypes.Openned:
+                    case Enums.ProcedureTypes.WylaczoneSpodUstawy:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("--wybierz--");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
                        
-                    case Enums.ProcedureTypes.Medium:
+                    case Enums.ProcedureTypes.Uproszczone:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 5a");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.Open:
+                    case Enums.ProcedureTypes.Nieograniczony:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 39 - przetarg nieograniczony");
                         cboPodstawaPrawna.Items.Add("art. 99 w zw. z art. 39 - przetarg nieograniczony");
@@ -731,7 +731,7 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.Limited:
+                    case Enums.ProcedureTypes.Ograniczony:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 47 - przetarg ograniczony");
                         cboPodstawaPrawna.Items.Add("art. 99 w zw. z art. 47 - przetarg ograniczony - umowa ramowa");
@@ -739,7 +739,7 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.Negotiation:
+                    case Enums.ProcedureTypes.NegocjacjeZOgloszeniem:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 54, 55 ust. 1 pkt. 1) - negocjacje z ogłoszeniem – po przetargu");
                         cboPodstawaPrawna.Items.Add("art. 54, 55 ust. 1 pkt. 2) - negocjacje z ogłoszeniem – wyjątkowy charakter zamówienia");
@@ -751,14 +751,14 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.Competition:
+                    case Enums.ProcedureTypes.DialogKonkurencyjny:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 60a");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.NegotiationWithoutPrevPublication:
+                    case Enums.ProcedureTypes.NegocjacjeBezOgloszenia:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 61art. 61, 62 ust. 1 pkt. 1) - negocjacje bez ogłoszenia – po przetargu");
                         cboPodstawaPrawna.Items.Add("art. 61, 62 ust. 1 pkt. 2) - negocjacje bez ogłoszenia – po konkursie");
@@ -768,7 +768,7 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.SourceDepartment:
+                    case Enums.ProcedureTypes.ZamowienieWolnaReka:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 66, 67 ust. 1 pkt. 1) lit a) - zamówienie z wolnej ręki – przyczyny techniczne o obiektywnym charakterze");
                         cboPodstawaPrawna.Items.Add("art. 66, 67 ust. 1 pkt. 1) lit b) - zamówienie z wolnej ręki – ochrona praw wyłącznych");
@@ -788,28 +788,28 @@ namespace EwidencjaZamowienPublicznych
                         cboPodstawaPrawna.Enabled = true;
                         break;
                         
-                    case Enums.ProcedureTypes.DialogCompetition:
+                    case Enums.ProcedureTypes.ZapytanieOCene:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 69");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.NegotiationDialog:
+                    case Enums.ProcedureTypes.LiczytacjaElektroniczna:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 74");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.DynamicSystem:
+                    case Enums.ProcedureTypes.DynamicznySystemZakupow:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 102");
                         cboPodstawaPrawna.SelectedIndex = 0;
                         cboPodstawaPrawna.Enabled = true;
                         break;
 
-                    case Enums.ProcedureTypes.Licitation:
+                    case Enums.ProcedureTypes.PartnerstwoInnowacyjne:
                         cboPodstawaPrawna.Items.Clear();
                         cboPodstawaPrawna.Items.Add("art. 73a");
                         cboPodstawaPrawna.SelectedIndex = 0;
@@ -823,7 +823,7 @@ namespace EwidencjaZamowienPublicznych
         }
 
         /// <summary>
-        /// Only Openned opens the article dialog, which gets the start-date year and the current
+        /// Only WylaczoneSpodUstawy opens the article dialog, which gets the start-date year and the current
         /// text. On OK the chosen article becomes the only item and its help becomes the tooltip.
         /// Cancelling leaves the combo as it was.
         /// </summary>
@@ -842,7 +842,7 @@ namespace EwidencjaZamowienPublicznych
 
                 switch (procedureType.Value)
                 {
-                    case Enums.ProcedureTypes.Openned:
+                    case Enums.ProcedureTypes.WylaczoneSpodUstawy:
                         var form = new DlgPodstawaPrawna();
                         form.Init(this.ParentMainForm, dtDataWszczecia.Value.Year, cboPodstawaPrawna.Text);
                         if (form.ShowDialog() == DialogResult.OK)
@@ -1585,7 +1585,7 @@ namespace EwidencjaZamowienPublicznych
 
         /// <summary>
         /// Keeps the settlement type and the decision date in step. A decision checks the date and
-        /// underlines its label; NotDecided unchecks it. The flag stops this handler while
+        /// underlines its label; PostepowanieWToku unchecks it. The flag stops this handler while
         /// dtDataRozstrzygnieciaPostepowania_ValueChanged sets the combo.
         /// </summary>
         private void cboSposobRozstrzygniecia_SelectedIndexChanged(object sender, EventArgs e)
@@ -1597,7 +1597,7 @@ namespace EwidencjaZamowienPublicznych
             {
                 // A SelectedValue that is not a SettlementTypes makes the cast throw, and the
                 // catch ignores it.
-                if((Enums.SettlementTypes)cboSposobRozstrzygniecia.SelectedValue != Enums.SettlementTypes.NotDecided)
+                if((Enums.SettlementTypes)cboSposobRozstrzygniecia.SelectedValue != Enums.SettlementTypes.PostepowanieWToku)
                 {
                     if(dtDataRozstrzygnieciaPostepowania.Checked == false)
                     {
@@ -1623,8 +1623,8 @@ namespace EwidencjaZamowienPublicznych
 
         private bool preventEventLoopDataRozstrzygniecia = false;
         /// <summary>
-        /// This is the mirror rule. Checking the date while NotDecided is selected picks
-        /// BidderSelected. Unchecking it while a decision is selected picks NotDecided. Any change
+        /// This is the mirror rule. Checking the date while PostepowanieWToku is selected picks
+        /// WyborNajkorzystniejszej. Unchecking it while a decision is selected picks PostepowanieWToku. Any change
         /// to the date drops the underline.
         /// </summary>
         private void dtDataRozstrzygnieciaPostepowania_ValueChanged(object sender, EventArgs e)
@@ -1632,19 +1632,19 @@ namespace EwidencjaZamowienPublicznych
             Font f = new Font(lblDataRozstrzygniecia.Font, FontStyle.Regular);
             lblDataRozstrzygniecia.Font = f;            
 
-            if(dtDataRozstrzygnieciaPostepowania.Checked && (Enums.SettlementTypes)cboSposobRozstrzygniecia.SelectedValue == Enums.SettlementTypes.NotDecided)
+            if(dtDataRozstrzygnieciaPostepowania.Checked && (Enums.SettlementTypes)cboSposobRozstrzygniecia.SelectedValue == Enums.SettlementTypes.PostepowanieWToku)
             {
                 preventEventLoopDataRozstrzygniecia = true;
-                cboSposobRozstrzygniecia.SelectedValue = Enums.SettlementTypes.BidderSelected;
+                cboSposobRozstrzygniecia.SelectedValue = Enums.SettlementTypes.WyborNajkorzystniejszej;
                 preventEventLoopDataRozstrzygniecia = false;
 
                 return;
             }
 
-            if (dtDataRozstrzygnieciaPostepowania.Checked == false && (Enums.SettlementTypes)cboSposobRozstrzygniecia.SelectedValue != Enums.SettlementTypes.NotDecided)
+            if (dtDataRozstrzygnieciaPostepowania.Checked == false && (Enums.SettlementTypes)cboSposobRozstrzygniecia.SelectedValue != Enums.SettlementTypes.PostepowanieWToku)
             {
                 preventEventLoopDataRozstrzygniecia = true;
-                cboSposobRozstrzygniecia.SelectedValue = Enums.SettlementTypes.NotDecided;
+                cboSposobRozstrzygniecia.SelectedValue = Enums.SettlementTypes.PostepowanieWToku;
                 preventEventLoopDataRozstrzygniecia = false;
             }
         }

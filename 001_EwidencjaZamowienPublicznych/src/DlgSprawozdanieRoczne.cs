@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using EwidencjaZamowienPublicznych.Data;
 using System.IO;
-using EZPCommon.ExceptionUI;
 using EZPCommon.Data;
 using EZPCommon;
-using EZPCommon.Utils;
 
 namespace EwidencjaZamowienPublicznych
 {
@@ -348,7 +346,7 @@ namespace EwidencjaZamowienPublicznych
                         ec = 15;
                         string[] tab = podstawaPrawna.Split('|');
                         // Only the second '|' field is compared, exactly, and only against
-                        // PrzetargNieograniczony proceedings. A non-blank line without '|' throws
+                        // WylaczoneSpodUstawy proceedings. A non-blank line without '|' throws
                         // here and ends generation with ec 15.
                         string tmp = tab[1];//bez '[]';zawiera podstawę prawną postępowania
 
@@ -358,7 +356,7 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.TrybPostepowania != null)
                             {
-                                if (p.TrybPostepowania.Value == Enums.ProcedureTypes.PrzetargNieograniczony)
+                                if (p.TrybPostepowania.Value == Enums.ProcedureTypes.WylaczoneSpodUstawy)
                                 {
                                     return p.PodstawaPrawna == tmp;
                                 }
@@ -417,7 +415,7 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.RodzajZamowienia != null)
                             {
-                                return p.RodzajZamowienia.Value == Enums.DealTypes.Dostawy;
+                                return p.RodzajZamowienia.Value == Enums.DealTypes.Sektorowe;
                             }
                         }
                         return false;
@@ -426,7 +424,7 @@ namespace EwidencjaZamowienPublicznych
                 filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
                     delegate(Postepowanie p)
                     {
-                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Podzielone;
+                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.RobotyBudowlane;
 
                     }).Select(
                     delegate(Postepowanie p)
@@ -438,7 +436,7 @@ namespace EwidencjaZamowienPublicznych
                 ec = 24;
                 // roboty, inne and wspolne hold the net totals of Rok contracts from Dostawy
                 // proceedings in the 30,000-to-EU band. They are split by TypZamowienia into
-                // Podzielone, WlasnaRealizacja and Wspolne, in that order. A proceeding with no
+                // RobotyBudowlane, Dostawy and Uslugi, in that order. A proceeding with no
                 // TypZamowienia falls in none of them.
                 decimal roboty = umowaRealized.Where(
                     delegate(Umowa u)
@@ -458,7 +456,7 @@ namespace EwidencjaZamowienPublicznych
                 filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
                     delegate(Postepowanie p)
                     {
-                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.WlasnaRealizacja;
+                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Dostawy;
 
                     }).Select(
                     delegate(Postepowanie p)
@@ -485,7 +483,7 @@ namespace EwidencjaZamowienPublicznych
                 filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
                     delegate(Postepowanie p)
                     {
-                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Wspolne;
+                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Uslugi;
 
                     }).Select(
                     delegate(Postepowanie p)
@@ -554,8 +552,8 @@ namespace EwidencjaZamowienPublicznych
                 postepowaniaAll = parentMainForm.PostepowaniaCollection.Items.ToList();
 
                 ec = 31;
-                // T4 takes Roboty proceedings in the 30,000-to-EU band. Dostawy went to T3 above
-                // and Uslugi go to T4B below.
+                // T4 takes Klasyczne proceedings in the 30,000-to-EU band. Sektorowe went to T3 above
+                // and Bezpieczenstwo go to T4B below.
                 postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
@@ -563,7 +561,7 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.RodzajZamowienia != null)
                             {
-                                return p.RodzajZamowienia.Value == Enums.DealTypes.Roboty;
+                                return p.RodzajZamowienia.Value == Enums.DealTypes.Klasyczne;
                             }
                         }
                         return false;
@@ -584,58 +582,58 @@ namespace EwidencjaZamowienPublicznych
                     var podstawaPrawna = new List<string>();
                     switch (procedureType)
                     {
-                        case Enums.ProcedureTypes.DialogKonkurencyjny:
+                        case Enums.ProcedureTypes.Nieograniczony:
                             {
                                 podstawaPrawna.Add("art. 39 - przetarg nieograniczony");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 39 - przetarg nieograniczony");
                                 break;
                             }
-                        case Enums.ProcedureTypes.Licytacja:
+                        case Enums.ProcedureTypes.DynamicznySystemZakupow:
                             {
                                 podstawaPrawna.Add("art. 102");
                                 break;
                             }
-                        case Enums.ProcedureTypes.PrzetargOgraniczony:
+                        case Enums.ProcedureTypes.Ograniczony:
                             {
                                 podstawaPrawna.Add("art. 47 - przetarg ograniczony");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 47 - przetarg ograniczony - umowa ramowa");
                                 break;
                             }
-                        case Enums.ProcedureTypes.NegocjacjeZogloszeniem:
+                        case Enums.ProcedureTypes.NegocjacjeZOgloszeniem:
                             {
                                 podstawaPrawna.Add("art. 54...");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 54 - negocjacje z ogłoszeniem - umowa ramowa");
                                 break;
                             }
-                        case Enums.ProcedureTypes.ZapytanieOcene:
+                        case Enums.ProcedureTypes.DialogKonkurencyjny:
                             {
                                 podstawaPrawna.Add("art. 60a");
                                 podstawaPrawna.Add("art. 99...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.RokowaniaKwalifikujace:
+                        case Enums.ProcedureTypes.NegocjacjeBezOgloszenia:
                             {
                                 podstawaPrawna.Add("art. 61...");
                                 podstawaPrawna.Add("art. 99...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.RokowaniaNieKwalifikujace:
+                        case Enums.ProcedureTypes.ZamowienieWolnaReka:
                             {
                                 podstawaPrawna.Add("art. 66...");
                                 podstawaPrawna.Add("art. 99...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.PartnerstwoInnowacyjne:
+                        case Enums.ProcedureTypes.ZapytanieOCene:
                             {
                                 podstawaPrawna.Add("art. 69");
                                 break;
                             }
-                        case Enums.ProcedureTypes.ProjektKonkursu:
+                        case Enums.ProcedureTypes.LiczytacjaElektroniczna:
                             {
                                 podstawaPrawna.Add("art. 74");
                                 break;
                             }
-                        case Enums.ProcedureTypes.SpecustawyNiekonserwatorskie:
+                        case Enums.ProcedureTypes.PartnerstwoInnowacyjne:
                             {
                                 podstawaPrawna.Add("art. 73a");
                                 podstawaPrawna.Add("art. 99...");
@@ -760,7 +758,7 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.RodzajZamowienia != null)
                             {
-                                return p.RodzajZamowienia.Value == Enums.DealTypes.Uslugi;
+                                return p.RodzajZamowienia.Value == Enums.DealTypes.Bezpieczenstwo;
                             }
                         }
                         return false;
@@ -776,54 +774,54 @@ namespace EwidencjaZamowienPublicznych
                     var podstawaPrawna = new List<string>();
                     switch (procedureType)
                     {
-                        case Enums.ProcedureTypes.DialogKonkurencyjny:
+                        case Enums.ProcedureTypes.Nieograniczony:
                             {
                                 podstawaPrawna.Add("art. 39 - przetarg nieograniczony");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 39 - przetarg nieograniczony");
                                 break;
                             }
-                        case Enums.ProcedureTypes.Licytacja:
+                        case Enums.ProcedureTypes.DynamicznySystemZakupow:
                             {
                                 podstawaPrawna.Add("art. 102");
                                 break;
                             }
-                        case Enums.ProcedureTypes.PrzetargOgraniczony:
+                        case Enums.ProcedureTypes.Ograniczony:
                             {
                                 podstawaPrawna.Add("art. 47 - przetarg ograniczony");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 47 - przetarg ograniczony - umowa ramowa");
                                 break;
                             }
-                        case Enums.ProcedureTypes.NegocjacjeZogloszeniem:
+                        case Enums.ProcedureTypes.NegocjacjeZOgloszeniem:
                             {
                                 podstawaPrawna.Add("art. 54...");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 54 - negocjacje z ogłoszeniem - umowa ramowa");
                                 break;
                             }
-                        case Enums.ProcedureTypes.ZapytanieOcene:
+                        case Enums.ProcedureTypes.DialogKonkurencyjny:
                             {
                                 podstawaPrawna.Add("art. 60a");
                                 podstawaPrawna.Add("art. 99...");
                                 break;
                             }
-                        // In this switch RokowaniaKwalifikujace and RokowaniaNieKwalifikujace have
-                        // one variant each, and SpecustawyNiekonserwatorskie has none, unlike the
+                        // In this switch NegocjacjeBezOgloszenia and ZamowienieWolnaReka have
+                        // one variant each, and PartnerstwoInnowacyjne has none, unlike the
                         // T4 switch.
-                        case Enums.ProcedureTypes.RokowaniaKwalifikujace:
+                        case Enums.ProcedureTypes.NegocjacjeBezOgloszenia:
                             {
                                 podstawaPrawna.Add("art. 61...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.RokowaniaNieKwalifikujace:
+                        case Enums.ProcedureTypes.ZamowienieWolnaReka:
                             {
                                 podstawaPrawna.Add("art. 66...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.PartnerstwoInnowacyjne:
+                        case Enums.ProcedureTypes.ZapytanieOCene:
                             {
                                 podstawaPrawna.Add("art. 69");
                                 break;
                             }
-                        case Enums.ProcedureTypes.ProjektKonkursu:
+                        case Enums.ProcedureTypes.LiczytacjaElektroniczna:
                             {
                                 podstawaPrawna.Add("art. 74");
                                 break;
@@ -832,9 +830,9 @@ namespace EwidencjaZamowienPublicznych
                     ec = 35;
                     foreach (Enums.TaskTypes task in Enum.GetValues(typeof(Enums.TaskTypes)))
                     {
-                        // Only Podzielone is filled in T4B. The other task types make no Set
+                        // Only RobotyBudowlane is filled in T4B. The other task types make no Set
                         // calls.
-                        if (task == Enums.TaskTypes.Podzielone)
+                        if (task == Enums.TaskTypes.RobotyBudowlane)
                         {
                             ec = 36;
                             for (int index = 0; index < podstawaPrawna.Count; index++)
@@ -1181,7 +1179,7 @@ namespace EwidencjaZamowienPublicznych
                         ec = 15;
                         string[] tab = podstawaPrawna.Split('|');
                         // A non-blank line without '|' throws here and is reported with ec 15. The
-                        // field is matched exactly against PrzetargNieograniczony proceedings
+                        // field is matched exactly against WylaczoneSpodUstawy proceedings
                         // only.
                         string tmp = tab[1];//bez '[]';zawiera podstawę prawną postępowania
 
@@ -1191,7 +1189,7 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.TrybPostepowania != null)
                             {
-                                if (p.TrybPostepowania.Value == Enums.ProcedureTypes.PrzetargNieograniczony)
+                                if (p.TrybPostepowania.Value == Enums.ProcedureTypes.WylaczoneSpodUstawy)
                                 {
                                     return p.PodstawaPrawna == tmp;
                                 }
@@ -1248,7 +1246,7 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.RodzajZamowienia != null)
                             {
-                                return p.RodzajZamowienia.Value == Enums.DealTypes.Dostawy;
+                                return p.RodzajZamowienia.Value == Enums.DealTypes.Sektorowe;
                             }
                         }
                         return false;
@@ -1257,7 +1255,7 @@ namespace EwidencjaZamowienPublicznych
                 filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
                     delegate(Postepowanie p)
                     {
-                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Podzielone;
+                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.RobotyBudowlane;
 
                     }).Select(
                     delegate(Postepowanie p)
@@ -1268,8 +1266,8 @@ namespace EwidencjaZamowienPublicznych
 
                 ec = 24;
                 // As in the 2016 report, roboty, inne and wspolne are the Dostawy totals in the
-                // 30,000-to-EU band, split by TypZamowienia into Podzielone, WlasnaRealizacja and
-                // Wspolne.
+                // 30,000-to-EU band, split by TypZamowienia into RobotyBudowlane, Dostawy and
+                // Uslugi.
                 decimal roboty = umowaRealized.Where(
                     delegate(Umowa u)
                     {
@@ -1288,7 +1286,7 @@ namespace EwidencjaZamowienPublicznych
                 filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
                     delegate(Postepowanie p)
                     {
-                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.WlasnaRealizacja;
+                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Dostawy;
 
                     }).Select(
                     delegate(Postepowanie p)
@@ -1315,7 +1313,7 @@ namespace EwidencjaZamowienPublicznych
                 filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
                     delegate(Postepowanie p)
                     {
-                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Wspolne;
+                        return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Uslugi;
 
                     }).Select(
                     delegate(Postepowanie p)
@@ -1386,10 +1384,10 @@ namespace EwidencjaZamowienPublicznych
                         {
                             if (p.RodzajZamowienia != null)
                             {
-                                // The 2015 T4 takes Roboty and Uslugi together, where the 2016
+                                // The 2015 T4 takes Klasyczne and Bezpieczenstwo together, where the 2016
                                 // layout splits them into T4 and T4B.
-                                return p.RodzajZamowienia.Value == Enums.DealTypes.Roboty 
-                                    || p.RodzajZamowienia.Value == Enums.DealTypes.Uslugi;
+                                return p.RodzajZamowienia.Value == Enums.DealTypes.Klasyczne 
+                                    || p.RodzajZamowienia.Value == Enums.DealTypes.Bezpieczenstwo;
                             }
                         }
                         return false;
@@ -1405,52 +1403,52 @@ namespace EwidencjaZamowienPublicznych
                     var podstawaPrawna = new List<string>();
                     switch (procedureType)
                     {
-                        case Enums.ProcedureTypes.DialogKonkurencyjny:
+                        case Enums.ProcedureTypes.Nieograniczony:
                             {
                                 podstawaPrawna.Add("art. 39 - przetarg nieograniczony");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 39 - przetarg nieograniczony");
                                 break;
                             }
-                        case Enums.ProcedureTypes.Licytacja:
+                        case Enums.ProcedureTypes.DynamicznySystemZakupow:
                             {
                                 podstawaPrawna.Add("art. 102");
                                 break;
                             }
-                        case Enums.ProcedureTypes.PrzetargOgraniczony:
+                        case Enums.ProcedureTypes.Ograniczony:
                             {
                                 podstawaPrawna.Add("art. 47 - przetarg ograniczony");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 47 - przetarg ograniczony - umowa ramowa");
                                 break;
                             }
-                        case Enums.ProcedureTypes.NegocjacjeZogloszeniem:
+                        case Enums.ProcedureTypes.NegocjacjeZOgloszeniem:
                             {
                                 podstawaPrawna.Add("art. 54...");
                                 podstawaPrawna.Add("art. 99 w zw. z art. 54 - negocjacje z ogłoszeniem - umowa ramowa");
                                 break;
                             }
-                        case Enums.ProcedureTypes.ZapytanieOcene:
+                        case Enums.ProcedureTypes.DialogKonkurencyjny:
                             {
-                                // In the 2015 layout ZapytanieOcene has only the exact "art. 60a"
+                                // In the 2015 layout DialogKonkurencyjny has only the exact "art. 60a"
                                 // variant.
                                 podstawaPrawna.Add("art. 60a");
                                 break;
                             }
-                        case Enums.ProcedureTypes.RokowaniaKwalifikujace:
+                        case Enums.ProcedureTypes.NegocjacjeBezOgloszenia:
                             {
                                 podstawaPrawna.Add("art. 61...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.RokowaniaNieKwalifikujace:
+                        case Enums.ProcedureTypes.ZamowienieWolnaReka:
                             {
                                 podstawaPrawna.Add("art. 66...");
                                 break;
                             }
-                        case Enums.ProcedureTypes.PartnerstwoInnowacyjne:
+                        case Enums.ProcedureTypes.ZapytanieOCene:
                             {
                                 podstawaPrawna.Add("art. 69");
                                 break;
                             }
-                        case Enums.ProcedureTypes.ProjektKonkursu:
+                        case Enums.ProcedureTypes.LiczytacjaElektroniczna:
                             {
                                 podstawaPrawna.Add("art. 74");
                                 break;

@@ -10,7 +10,6 @@ using EwidencjaZamowienPublicznych.Enums;
 using EwidencjaZamowienPublicznych.Helper;
 using EZPCommon;
 using EZPCommon.Data;
-using EZPCommon.Data.XML;
 using Microsoft.Win32;
 
 namespace EwidencjaZamowienPublicznych
@@ -106,7 +105,7 @@ namespace EwidencjaZamowienPublicznych
 
 		/// <summary>
 		/// Returns the EU value threshold for the task type, deal type and year; years up to 2015
-		/// take the older figure and 2016 onward the newer one. Example: Dostawy, Zwykle,
+		/// take the older figure and 2016 onward the newer one. Example: Dostawy, Klasyczne,
 		/// ProgiUnijne134 set, year 2016 gives 135000; the same with the setting off gives 209000.
 		/// Returns null for any combination not listed below.
 		/// </summary>
@@ -116,7 +115,7 @@ namespace EwidencjaZamowienPublicznych
 			if (taskTypes == TaskTypes.Dostawy ||
 				taskTypes == TaskTypes.Uslugi)
 			{
-				if (dealTypes == DealTypes.Zwykle)
+				if (dealTypes == DealTypes.Klasyczne)
 				{
 					if (Settings.ProgiUnijne134)
 					{
@@ -141,7 +140,7 @@ namespace EwidencjaZamowienPublicznych
 						}
 					}
 				}
-				else if (dealTypes == DealTypes.KlasyczneSektorowe)
+				else if (dealTypes == DealTypes.Sektorowe)
 				{
 					if (year <= 2015)
 					{
@@ -152,7 +151,7 @@ namespace EwidencjaZamowienPublicznych
 						result = 418000;
 					}
 				}
-				else if (dealTypes == DealTypes.ObronnoBezpieczne)
+				else if (dealTypes == DealTypes.Bezpieczenstwo)
 				{
 					if (year <= 2015)
 					{
@@ -164,9 +163,9 @@ namespace EwidencjaZamowienPublicznych
 					}
 				}
 			}
-			// Roboty ignores dealTypes: it has a single threshold per year, e.g. 5186000 for 2015
+			// RobotyBudowlane ignores dealTypes: it has a single threshold per year, e.g. 5186000 for 2015
 			// and 5225000 for 2016.
-			if (taskTypes == TaskTypes.Roboty)
+			if (taskTypes == TaskTypes.RobotyBudowlane)
 			{
 				if (year <= 2015)
 				{

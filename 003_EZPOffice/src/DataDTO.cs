@@ -279,7 +279,7 @@ namespace EZPOffice
                 
                 #region sum liczby
                 // Summary rows are checked first and give a shorter key without procedure or legal
-                // basis, e.g. "T4B_R_W" for the value total of Roboty in the B table.
+                // basis, e.g. "T4B_R_W" for the value total of RobotyBudowlane in the B table.
                 if (SumWartosc != null) return String.Format("{0}_{1}_W", tableID, getFieldIndex(TaskType));
                 if (SumLiczba != null) return String.Format("{0}_{1}_L", tableID, getFieldIndex(TaskType));
                 #endregion
@@ -290,7 +290,7 @@ namespace EZPOffice
                 if (Wartosc == null && Liczba != null) suffix = "L";
 
                 // Key layout is table, procedure code, task code, legal-basis index and W/L
-                // suffix, e.g. "T4_NO_U_3_L" for a count of Uslugi under NieograniczonyPrzetarg
+                // suffix, e.g. "T4_NO_U_3_L" for a count of Uslugi under Nieograniczony
                 // with index 3.
                 return String.Format("{0}_{1}_{2}_{3}_{4}", tableID
                     , getFieldIndex(ProcedureType)
@@ -307,8 +307,8 @@ namespace EZPOffice
         {
             switch (TaskType)
             {
-                case TaskTypes.Towary: return "D";
-                case TaskTypes.Roboty: return "R";
+                case TaskTypes.Dostawy: return "D";
+                case TaskTypes.RobotyBudowlane: return "R";
                 case TaskTypes.Uslugi: return "U";
                 default:
                     break;
@@ -323,19 +323,19 @@ namespace EZPOffice
         {
             switch (ProcedureType)
             {
-                case ProcedureTypes.ProceduraKrajowa: return "DK";
-                case ProcedureTypes.ProceduraSzczegolna: return "DSZ";
-                case ProcedureTypes.LicytacjaElektroniczna: return "LE";
+                case ProcedureTypes.DialogKonkurencyjny: return "DK";
+                case ProcedureTypes.DynamicznySystemZakupow: return "DSZ";
+                case ProcedureTypes.LiczytacjaElektroniczna: return "LE";
                 case ProcedureTypes.NegocjacjeBezOgloszenia: return "NBO";
                 case ProcedureTypes.NegocjacjeZOgloszeniem: return "NZO";
-                case ProcedureTypes.NieograniczonyPrzetarg: return "NO";
-                case ProcedureTypes.OgraniczonyPrzetarg: return "OG";
-                case ProcedureTypes.ProceduraKlasyczna: return "P3";
-                case ProcedureTypes.ProceduraZPominieciemA: return "UP";
-                case ProcedureTypes.ProcedurWspolnotowy: return "WSU";
-                case ProcedureTypes.ZamowieniaWylaczoneArt62: return "ZWR";
-                case ProcedureTypes.ZamowieniaWylaczoneSektory: return "ZOC";
-                case ProcedureTypes.Podprogowe: return "PI";
+                case ProcedureTypes.Nieograniczony: return "NO";
+                case ProcedureTypes.Ograniczony: return "OG";
+                case ProcedureTypes.Ponizej30euro: return "P3";
+                case ProcedureTypes.Uproszczone: return "UP";
+                case ProcedureTypes.WylaczoneSpodUstawy: return "WSU";
+                case ProcedureTypes.ZamowienieWolnaReka: return "ZWR";
+                case ProcedureTypes.ZapytanieOCene: return "ZOC";
+                case ProcedureTypes.PartnerstwoInnowacyjne: return "PI";
                 default:
                     break;
             }

@@ -87,9 +87,7 @@ namespace EZPOffice
 
             replace("%%t2_ls%%", liczbaSum);
             replace("%%t2_ws%%", wartoscSum);
-            // Same token as the line above: the first call already replaced every "%%t2_ws%%", so
-            // this second call finds nothing and wartoscSumZbiorcze never reaches the document.
-            replace("%%t2_ws%%", wartoscSumZbiorcze);
+            replace("%%t2_ws2%%", wartoscSumZbiorcze);
 
             // tabela 3 
             for (int i = 0; i < 12; i++)

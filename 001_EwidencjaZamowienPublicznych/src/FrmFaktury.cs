@@ -1,0 +1,14 @@
+// SKELETON: placeholder until the real window is written.
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using EwidencjaZamowienPublicznych.Data;
+using EZPCommon.Data;
+
+namespace EwidencjaZamowienPublicznych
+{
+    public partial class FrmFaktury : Form
+    {
+        public void Init(MainForm parent) { }
+    }
+}
