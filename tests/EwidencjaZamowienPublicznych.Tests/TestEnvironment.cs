@@ -1,0 +1,78 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+
+namespace EwidencjaZamowienPublicznych.Tests
+{
+    /// <summary>
+    /// Writes the values the host product writes into the tests' registry (test.runsettings gives
+    /// the tests a HOME of their own) and gives each test a fresh working folder.
+    /// </summary>
+    public static class TestEnvironment
+    {
+        public const string Key = @"Software\Forum\Przetargi4";
+
+        public static string AppDirectory
+        {
+            get { return Path.GetDirectoryName(typeof(MainForm).Assembly.Location); }
+        }
+
+        /// <summary>
+        /// A new HOME, the Przetargi4 values and a new empty working folder; returns that folder.
+        /// </summary>
+        public static string Prepare()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "ezp-tests", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(root);
+            var working = Path.Combine(root, "dane");
+            Directory.CreateDirectory(working);
+            using (var key = Registry.CurrentUser.CreateSubKey(Key))
+            {
+                key.SetValue("MainPath", AppDirectory);
+                key.SetValue("WorkingPath", root);
+                key.SetValue("EwidencjaWorkingPath", working);
+                key.SetValue("zamawiajacy1", "Gmina Testowa");
+                key.SetValue("zamawiajacy2", "ul. Testowa 1");
+                key.SetValue("zamawiajacy3", "00-950");
+                key.SetValue("zamawiajacy4", "Warszawa");
+                key.SetValue("zamawiajacy5", "22 111 22 33");
+                key.SetValue("zamawiajacy6", "test@example.pl");
+            }
+            return working;
+        }
+
+        /// <summary>
+        /// MainForm shown (so OnLoad reads the settings and loads the data) over a fresh
+        /// environment.
+        /// </summary>
+        public static MainForm ShowMainForm()
+        {
+            Prepare();
+            var form = new MainForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// Runs <paramref name="act"/> on the next shown form of type T, from inside its modal
+        /// loop; the action closes it (sets DialogResult or clicks a button).
+        /// </summary>
+        public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                act(form);
+            };
+            timer.Start();
+        }
+    }
+}
