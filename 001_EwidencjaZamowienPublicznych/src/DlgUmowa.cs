@@ -9,5 +9,7 @@ namespace EwidencjaZamowienPublicznych
 {
     public partial class DlgUmowa : Form
     {
+        public MainForm ParentMainForm { get; set; }
+        public Umowa Umowa { get; set; }
     }
 }

@@ -9,5 +9,6 @@ namespace EwidencjaZamowienPublicznych
 {
     public partial class DlgWykonawca : Form
     {
+        public Wykonawca Wykonawca { get; set; }
     }
 }
