@@ -52,12 +52,6 @@ namespace EwidencjaZamowienPublicznych.Tests
             finally
             {
                 form.Dispose();
-                // Later tests read the defaults of these values.
-                using (var key = Registry.CurrentUser.CreateSubKey(TestEnvironment.Key))
-                {
-                    foreach (var name in new[] { "EURO", "ProgiUnijne134", "ZamSektorowe", "exportPath" })
-                        key.DeleteValue(name, false);
-                }
             }
         }
 

@@ -20,7 +20,8 @@ namespace EwidencjaZamowienPublicznych.Tests
         }
 
         /// <summary>
-        /// A new HOME, the Przetargi4 values and a new empty working folder; returns that folder.
+        /// Only the Przetargi4 values (the key is written anew) and a new empty working folder;
+        /// returns that folder.
         /// </summary>
         public static string Prepare()
         {
@@ -28,6 +29,7 @@ namespace EwidencjaZamowienPublicznych.Tests
             Directory.CreateDirectory(root);
             var working = Path.Combine(root, "dane");
             Directory.CreateDirectory(working);
+            Registry.CurrentUser.DeleteSubKeyTree(Key, false);
             using (var key = Registry.CurrentUser.CreateSubKey(Key))
             {
                 key.SetValue("MainPath", AppDirectory);
