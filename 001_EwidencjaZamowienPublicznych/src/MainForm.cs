@@ -243,7 +243,7 @@ namespace EwidencjaZamowienPublicznych
 		{
 			try
 			{
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 			}
 			catch (Exception ex)
 			{
@@ -263,13 +263,28 @@ namespace EwidencjaZamowienPublicznych
 				// The previous child's toolstrip is reverted first, so at most one child toolstrip
 				// is merged into the main one at any time. Forms that are not IChildForm, or are
 				// disposed, leave the main toolstrip unmerged.
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 				if (ci != null && !ActiveMdiChild.IsDisposed && ci.ChildToolStrip != null && !ci.ChildToolStrip.IsDisposed)
 					ToolStripManager.Merge(ci.ChildToolStrip, mainToolStrip);
 			}
 			catch (Exception ex)
 			{
 				ExceptionDialog.ShowMe(ex);
+			}
+		}
+
+		/// <summary>
+		/// Takes the merged child's buttons off the main toolstrip. With nothing merged, .NET's
+		/// RevertMerge returns false, while Mono's throws ArgumentNullException.
+		/// </summary>
+		private void revertMerge()
+		{
+			try
+			{
+				ToolStripManager.RevertMerge(mainToolStrip);
+			}
+			catch (ArgumentNullException)
+			{
 			}
 		}
 
@@ -410,7 +425,7 @@ namespace EwidencjaZamowienPublicznych
 		{
 			try
 			{
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 			}
 			catch (Exception ex)
 			{
@@ -467,7 +482,7 @@ namespace EwidencjaZamowienPublicznych
 		{
 			try
 			{
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 			}
 			catch (Exception ex)
 			{
@@ -522,7 +537,7 @@ namespace EwidencjaZamowienPublicznych
 		{
 			try
 			{
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 			}
 			catch (Exception ex)
 			{
@@ -534,7 +549,7 @@ namespace EwidencjaZamowienPublicznych
 		{
 			try
 			{
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 			}
 			catch (Exception ex)
 			{
@@ -662,7 +677,7 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 		{
 			try
 			{
-				ToolStripManager.RevertMerge(mainToolStrip);
+				revertMerge();
 			}
 			catch (Exception ex)
 			{

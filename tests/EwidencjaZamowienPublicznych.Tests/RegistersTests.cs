@@ -1,0 +1,250 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using EwidencjaZamowienPublicznych.Data;
+using EZPCommon.Data;
+using Xunit;
+
+namespace EwidencjaZamowienPublicznych.Tests
+{
+    /// <summary>
+    /// The five register windows as MainForm opens them: its toolbar button, the window's "Dodaj",
+    /// the item's dialog, and the item in MainForm's collection with the next LP.
+    /// </summary>
+    public class RegistersTests
+    {
+        [Fact]
+        public void ZamowienieIsAddedThroughPlanZamowien()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                main.ZamowieniaCollection.Items.Add(new Zamowienie { LP = 4 });
+                TestEnvironment.OnDialog<DlgPlanZamowien>(d =>
+                {
+                    Field<TextBox>(d, "txtNazwaZadania").Text = "Dostawa papieru";
+                    Field<Button>(d, "btnSave").PerformClick();
+                });
+                AddThrough<FrmZamowienia>(main, "tbtnPlanZamowien_Click");
+
+                var added = main.ZamowieniaCollection.Items.Last();
+                Assert.Equal(new[] { 4, 5 }, main.ZamowieniaCollection.Items.Select(z => z.LP));
+                Assert.Equal("Dostawa papieru", added.NazwaZadania);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void PostepowanieIsAddedThroughPostepowania()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                TestEnvironment.OnDialog<DlgPostepowanie>(d =>
+                {
+                    Field<TextBox>(d, "txtNrSprawy").Text = "ZP/1/2016";
+                    Field<Button>(d, "btnSave").PerformClick();
+                });
+                AddThrough<FrmPostepowania>(main, "btnPostepowania_Click");
+
+                var added = main.PostepowaniaCollection.Items.Single();
+                Assert.Equal(1, added.LP);
+                Assert.Equal("ZP/1/2016", added.NrSprawy);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void UmowaIsAddedThroughUmowy()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                main.UmowaCollection.Items.Add(new Umowa { LP = 2 });
+                TestEnvironment.OnDialog<DlgUmowa>(d =>
+                {
+                    d.Umowa.NrUmowy = "U/7";
+                    d.DialogResult = DialogResult.OK;
+                });
+                AddThrough<FrmUmowy>(main, "tbtnUmowy_Click");
+
+                var added = main.UmowaCollection.Items.Last();
+                Assert.Equal(3, added.LP);
+                Assert.Equal("U/7", added.NrUmowy);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WykonawcaIsAddedThroughWykonawcy()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                TestEnvironment.OnDialog<DlgWykonawca>(d =>
+                {
+                    d.Wykonawca.Nazwa = "Firma Sp. z o.o.";
+                    d.DialogResult = DialogResult.OK;
+                });
+                AddThrough<FrmWykonawcy>(main, "tbtnWykonawcy_Click");
+
+                var added = main.WykonawcaCollection.Items.Single();
+                Assert.Equal(1, added.LP);
+                Assert.Equal("Firma Sp. z o.o.", added.Nazwa);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        [Fact]
+        public void FakturaIsAddedThroughFaktury()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                main.FakturaCollection.Items.Add(new Faktura { LP = 9 });
+                TestEnvironment.OnDialog<DlgFaktura>(d =>
+                {
+                    Field<TextBox>(d, "txtNrFaktury").Text = "FV/10/2016";
+                    Field<Button>(d, "btnSave").PerformClick();
+                });
+                AddThrough<FrmFaktury>(main, "tbtnFaktury_Click");
+
+                var added = main.FakturaCollection.Items.Last();
+                Assert.Equal(10, added.LP);
+                Assert.Equal("FV/10/2016", added.NrFaktury);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Dialog mode, as DlgFaktura, DlgPlanZamowien and DlgPostepowanie use it: the item passed
+        /// in (here the second row) is current, and Wybierz returns it.
+        /// </summary>
+        [Fact]
+        public void DialogModeReturnsThePreselectedItem()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                var postepowanie = new Postepowanie();
+                var umowa = new Umowa();
+                var wykonawca = new Wykonawca();
+                main.PostepowaniaCollection.Items.Add(new Postepowanie());
+                main.PostepowaniaCollection.Items.Add(postepowanie);
+                main.UmowaCollection.Items.Add(new Umowa());
+                main.UmowaCollection.Items.Add(umowa);
+                main.WykonawcaCollection.Items.Add(new Wykonawca());
+                main.WykonawcaCollection.Items.Add(wykonawca);
+
+                Assert.Same(postepowanie, Choose(new FrmPostepowania(), f => f.Init(main, true, postepowanie.UniqueID)).Selected);
+                Assert.Same(umowa, Choose(new FrmUmowy(), f => f.Init(main, true, umowa.UniqueID)).Selected);
+                Assert.Same(wykonawca, Choose(new FrmWykonawcy(), f => f.Init(main, true, wykonawca.UniqueID)).Selected);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// MainForm shows the buttons of the active register window on its own toolstrip: after
+        /// two windows are opened, the second one's.
+        /// </summary>
+        [Fact]
+        public void ActiveWindowsToolStripIsMergedIntoMainToolStrip()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                Invoke(main, "tbtnFaktury_Click");
+                Invoke(main, "tbtnWykonawcy_Click");
+                Application.DoEvents();
+
+                var items = Field<ToolStrip>(main, "mainToolStrip").Items.Cast<ToolStripItem>().ToList();
+                var wykonawcy = main.MdiChildren.OfType<FrmWykonawcy>().Single();
+                var faktury = main.MdiChildren.OfType<FrmFaktury>().Single();
+                Assert.Contains(Field<ToolStripButton>(wykonawcy, "tbtnDodaj"), items);
+                Assert.DoesNotContain(Field<ToolStripButton>(faktury, "tbtnDodaj"), items);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A closed register window lets go of MainForm's list, so removing an item later (as the
+        /// reopened window's "Usuń" does) does not reach the closed window's grid.
+        /// </summary>
+        [Fact]
+        public void ClosedWindowLetsGoOfTheList()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                main.FakturaCollection.Items.Add(new Faktura { LP = 1 });
+                Invoke(main, "tbtnFaktury_Click");
+                main.MdiChildren.OfType<FrmFaktury>().Single().Close();
+                Application.DoEvents();
+
+                main.FakturaCollection.Items.RemoveAt(0);
+                Assert.Empty(main.FakturaCollection.Items);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        #region Helpers
+
+        /// <summary>
+        /// Opens the register window through MainForm's toolbar handler and clicks its "Dodaj"; the
+        /// item's dialog must have been handed to OnDialog before.
+        /// </summary>
+        private static void AddThrough<T>(MainForm main, string mainHandler) where T : Form
+        {
+            Invoke(main, mainHandler);
+            Application.DoEvents();
+            var frm = main.MdiChildren.OfType<T>().Single();
+            Field<ToolStripButton>(frm, "tbtnDodaj").PerformClick();
+        }
+
+        private static T Choose<T>(T frm, System.Action<T> init) where T : Form
+        {
+            init(frm);
+            TestEnvironment.OnDialog<T>(f => Field<Button>(f, "btnWybierz").PerformClick());
+            Assert.Equal(DialogResult.OK, frm.ShowDialog());
+            frm.Dispose();
+            return frm;
+        }
+
+        private static void Invoke(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(target, new object[] { null, System.EventArgs.Empty });
+        }
+
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        #endregion
+    }
+}
