@@ -69,8 +69,8 @@ namespace EwidencjaZamowienPublicznych.Tests
                 main.UmowaCollection.Items.Add(new Umowa { LP = 2 });
                 TestEnvironment.OnDialog<DlgUmowa>(d =>
                 {
-                    d.Umowa.NrUmowy = "U/7";
-                    d.DialogResult = DialogResult.OK;
+                    Field<TextBox>(d, "txtNrUmowy").Text = "U/7";
+                    Field<Button>(d, "btnSave").PerformClick();
                 });
                 AddThrough<FrmUmowy>(main, "tbtnUmowy_Click");
 
@@ -92,8 +92,8 @@ namespace EwidencjaZamowienPublicznych.Tests
             {
                 TestEnvironment.OnDialog<DlgWykonawca>(d =>
                 {
-                    d.Wykonawca.Nazwa = "Firma Sp. z o.o.";
-                    d.DialogResult = DialogResult.OK;
+                    Field<TextBox>(d, "txtNazwa").Text = "Firma Sp. z o.o.";
+                    Field<Button>(d, "btnSave").PerformClick();
                 });
                 AddThrough<FrmWykonawcy>(main, "tbtnWykonawcy_Click");
 
