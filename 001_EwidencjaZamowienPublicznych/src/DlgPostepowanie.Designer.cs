@@ -743,7 +743,6 @@ namespace EwidencjaZamowienPublicznych
             this.wartoscDataGridViewTextBoxColumn,
             this.liczbaPunktowDataGridViewTextBoxColumn,
             this.Wynik});
-            this.dgWartoscKryteriaWykonawcy.DataMember = "WartosciKryteriow";
             this.dgWartoscKryteriaWykonawcy.DataSource = this.wartosciKryteriumDlaWykonawcyBindingSource;
             this.dgWartoscKryteriaWykonawcy.Location = new System.Drawing.Point(15, 274);
             this.dgWartoscKryteriaWykonawcy.Name = "dgWartoscKryteriaWykonawcy";
@@ -822,7 +821,6 @@ namespace EwidencjaZamowienPublicznych
             this.wagaDataGridViewTextBoxColumn,
             this.minDataGridViewTextBoxColumn,
             this.maxDataGridViewTextBoxColumn});
-            this.dgKryteria.DataMember = "Items";
             this.dgKryteria.DataSource = this.kryteriaBindingSource;
             this.dgKryteria.Location = new System.Drawing.Point(15, 28);
             this.dgKryteria.Name = "dgKryteria";
