@@ -20,7 +20,6 @@ namespace EwidencjaZamowienPublicznych.Tests
         [Fact]
         public void CpvChosenByCodeOrNameFillsTheProcedure()
         {
-            CopyCpvBesideShadowCopy();
             var main = TestEnvironment.ShowMainForm();
             var dlg = ShowProcedure(main, null);
             try
@@ -270,21 +269,6 @@ namespace EwidencjaZamowienPublicznych.Tests
                 box.Close();
             };
             timer.Start();
-        }
-
-        /// <summary>
-        /// xunit runs a shadow copy of the program, and MainForm.LoadCPV reads cpv\cpv.dat
-        /// beside the running assembly: the build's file is copied there.
-        /// </summary>
-        private static void CopyCpvBesideShadowCopy()
-        {
-            var assembly = typeof(MainForm).Assembly;
-            var target = Path.Combine(Path.GetDirectoryName(assembly.Location), "cpv");
-            var source = Path.Combine(Path.GetDirectoryName(new Uri(assembly.CodeBase).LocalPath), "cpv");
-            if (target == source || File.Exists(Path.Combine(target, "cpv.dat")))
-                return;
-            Directory.CreateDirectory(target);
-            File.Copy(Path.Combine(source, "cpv.dat"), Path.Combine(target, "cpv.dat"));
         }
 
         private static T Get<T>(object o, string field)
