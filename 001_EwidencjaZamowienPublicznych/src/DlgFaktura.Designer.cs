@@ -323,7 +323,6 @@ namespace EwidencjaZamowienPublicznych {
             this.vATValueDataGridViewTextBoxColumn,
             this.bruttoDataGridViewTextBoxColumn,
             this.cPVDataGridViewTextBoxColumn});
-            this.dgPozycjeFaktur.DataMember = "Items";
             this.dgPozycjeFaktur.DataSource = this.bindingSourceFakturaPozycja;
             this.dgPozycjeFaktur.Location = new System.Drawing.Point(12, 156);
             this.dgPozycjeFaktur.Name = "dgPozycjeFaktur";
@@ -381,7 +380,7 @@ namespace EwidencjaZamowienPublicznych {
             // 
             // bindingSourceFakturaPozycja
             // 
-            this.bindingSourceFakturaPozycja.DataSource = typeof(EZPCommon.Data.FakturaPozycjaCollection);
+            this.bindingSourceFakturaPozycja.DataSource = typeof(EZPCommon.Data.FakturaPozycjaData);
             // 
             // DlgFaktura
             // 
