@@ -22,7 +22,7 @@ namespace EwidencjaZamowienPublicznych.Tests
         [InlineData(2016, "|Rok sprawozdawczy|2|0|1|6|")]
         public void ReportFromMainFormShowsTheOrdererTheExemptContractAndTheInvoice(int year, string yearRow)
         {
-            var main = ShowMainForm();
+            var main = TestEnvironment.ShowMainForm();
             try
             {
                 // The third legal basis of the year's list takes row 2 + 2 of table 2 (2015) / 10 (2016).
@@ -35,9 +35,6 @@ namespace EwidencjaZamowienPublicznych.Tests
                 // An invoice without a contract, under 30 000 euro, goes to row 1.
                 main.FakturaCollection.Items.Add(new Faktura { LP = 1, Netto = 100, DataFaktury = new DateTime(year, 5, 1) });
                 Registry.CurrentUser.CreateSubKey(TestEnvironment.Key).DeleteValue("showInfo2016", false);
-                // MainForm saves the settings first; EZP.SaveSettings reports an error for an
-                // export folder never set.
-                main.Settings.TemporaryDirectory = Path.GetTempPath();
 
                 bool noteShown = false;
                 TestEnvironment.OnDialog<DlgSprawozdanieRoczne>(d =>
@@ -75,7 +72,7 @@ namespace EwidencjaZamowienPublicznych.Tests
         [InlineData(2016, "|art. 39 – przetarg nieograniczony|||1|300,00|||")]
         public void ReportCountsAClassicProcedureOnceWithTheSumOfItsContracts(int year, string row)
         {
-            var main = ShowMainForm();
+            var main = TestEnvironment.ShowMainForm();
             try
             {
                 var p = new Postepowanie
@@ -106,7 +103,7 @@ namespace EwidencjaZamowienPublicznych.Tests
         [InlineData(2016, "|1|OG-1|Dostawy|09100000-0|przetarg nieograniczony|art. 39 - przetarg nieograniczony|Niemcy|900,00|4|||NIE|NIE||")]
         public void ReportListsAnAboveEuProcedureUnderItsDealTypeWithTheContractorsCountry(int year, string row)
         {
-            var main = ShowMainForm();
+            var main = TestEnvironment.ShowMainForm();
             try
             {
                 var w = new Wykonawca { Nazwa = "Lieferant GmbH", Kraj = "Niemcy" };
@@ -138,7 +135,7 @@ namespace EwidencjaZamowienPublicznych.Tests
         [Fact]
         public void PlanOfIntentionsListsThePlanEntriesOfTheChosenYear()
         {
-            var main = ShowMainForm();
+            var main = TestEnvironment.ShowMainForm();
             try
             {
                 int year = DateTime.Today.Year + 1;
@@ -175,18 +172,6 @@ namespace EwidencjaZamowienPublicznych.Tests
             {
                 main.Dispose();
             }
-        }
-
-        /// <summary>
-        /// The test host runs a shadow copy of the program, without its zpsr folder, so MainPath
-        /// is pointed at the build output the assembly was copied from.
-        /// </summary>
-        private static MainForm ShowMainForm()
-        {
-            var main = TestEnvironment.ShowMainForm();
-            Registry.CurrentUser.CreateSubKey(TestEnvironment.Key).SetValue("MainPath",
-                Path.GetDirectoryName(new Uri(typeof(MainForm).Assembly.CodeBase).LocalPath));
-            return main;
         }
 
         /// <summary>

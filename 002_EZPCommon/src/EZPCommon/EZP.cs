@@ -132,7 +132,8 @@ namespace EZPCommon
                 if (settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego != null)
                     progRegKey.SetValue("ZamSektorowe", settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego);
 
-                progRegKey.SetValue("exportPath", settings.TemporaryDirectory);
+                if (settings.TemporaryDirectory != null)
+                    progRegKey.SetValue("exportPath", settings.TemporaryDirectory);
             }
             catch (Exception e)
             {
