@@ -95,8 +95,6 @@ namespace EwidencjaZamowienPublicznych {
             this.txtNetto.Size = new System.Drawing.Size(100, 20);
             this.txtNetto.TabIndex = 3;
             this.txtNetto.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNetto.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNetto_KeyDown);
-            this.txtNetto.Leave += new System.EventHandler(this.txtNetto_Leave);
             // 
             // label13
             // 
@@ -121,8 +119,6 @@ namespace EwidencjaZamowienPublicznych {
             this.cboVAT.Size = new System.Drawing.Size(100, 21);
             this.cboVAT.TabIndex = 4;
             this.cboVAT.Text = "23%";
-            this.cboVAT.SelectedIndexChanged += new System.EventHandler(this.cboVAT_SelectedIndexChanged);
-            this.cboVAT.Leave += new System.EventHandler(this.cboVAT_Leave);
             // 
             // label14
             // 
@@ -139,9 +135,6 @@ namespace EwidencjaZamowienPublicznych {
             this.txtVAT.Size = new System.Drawing.Size(100, 20);
             this.txtVAT.TabIndex = 5;
             this.txtVAT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtVAT.Enter += new System.EventHandler(this.txtVAT_Enter);
-            this.txtVAT.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtVAT_KeyDown);
-            this.txtVAT.Leave += new System.EventHandler(this.txtVAT_Leave);
             // 
             // label7
             // 

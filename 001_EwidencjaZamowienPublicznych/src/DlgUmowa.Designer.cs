@@ -228,8 +228,6 @@ namespace EwidencjaZamowienPublicznych
             this.txtNetto.Size = new System.Drawing.Size(100, 20);
             this.txtNetto.TabIndex = 11;
             this.txtNetto.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtNetto.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNetto_KeyDown);
-            this.txtNetto.Leave += new System.EventHandler(this.txtNetto_Leave);
             // 
             // label11
             // 
@@ -253,8 +251,6 @@ namespace EwidencjaZamowienPublicznych
             "0%",
             "zwolnione",
             "różne stawki"});
-            this.cboVAT.SelectedIndexChanged += new System.EventHandler(this.cboVAT_SelectedIndexChanged);
-            this.cboVAT.Leave += new System.EventHandler(this.cboVAT_Leave);
             // 
             // label12
             // 
@@ -271,9 +267,6 @@ namespace EwidencjaZamowienPublicznych
             this.txtVAT.Size = new System.Drawing.Size(100, 20);
             this.txtVAT.TabIndex = 13;
             this.txtVAT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtVAT.Enter += new System.EventHandler(this.txtVAT_Enter);
-            this.txtVAT.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtVAT_KeyDown);
-            this.txtVAT.Leave += new System.EventHandler(this.txtVAT_Leave);
             // 
             // label13
             // 

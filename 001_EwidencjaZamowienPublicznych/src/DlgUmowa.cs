@@ -14,6 +14,7 @@ namespace EwidencjaZamowienPublicznych
         public DlgUmowa()
         {
             InitializeComponent();
+            vatFields = new VatFields(txtNetto, cboVAT, txtVAT, txtBrutto);
         }
 
         public MainForm ParentMainForm { get; set; }
@@ -23,6 +24,8 @@ namespace EwidencjaZamowienPublicznych
         /// Kept apart from the text boxes so the procedure picker can set it; written back on save.
         /// </summary>
         private Guid postepowanieUniqueID;
+
+        private readonly VatFields vatFields;
 
         #region Events
 
@@ -56,7 +59,7 @@ namespace EwidencjaZamowienPublicznych
                 cboStatusUmowy.SelectedValue = Umowa.StatusUmowy;
             }
             txtNetto.Text = Umowa.NettoStr;
-            setVAT(Umowa.VAT);
+            vatFields.Rate = Umowa.VAT;
             txtVAT.Text = Umowa.VATValueStr;
             txtBrutto.Text = Umowa.BruttoStr;
             txtUwagi.Text = Umowa.Uwagi;
@@ -77,7 +80,7 @@ namespace EwidencjaZamowienPublicznych
             Umowa.RodzajZadania = (Enums.TaskTypes?)cboRodzajZadania.SelectedValue;
             Umowa.StatusUmowy = (Enums.DealStatuses?)cboStatusUmowy.SelectedValue;
             Umowa.Netto = Common.GetDecimal(txtNetto.Text);
-            Umowa.VAT = getVATRate();
+            Umowa.VAT = vatFields.Rate;
             Umowa.VATValue = Common.GetDecimal(txtVAT.Text);
             Umowa.Brutto = Common.GetDecimal(txtBrutto.Text);
             Umowa.Uwagi = txtUwagi.Text;
@@ -143,135 +146,6 @@ namespace EwidencjaZamowienPublicznych
                 return dt.Value;
             }
             return null;
-        }
-
-        #endregion
-
-        #region VAT (as DlgFaktura)
-
-        private bool preventEventLoop;
-        private string sOldTaxValue;
-
-        /// <summary>
-        /// A missing rate defaults to 23%.
-        /// </summary>
-        private void setVAT(decimal? vat)
-        {
-            if (vat == null)
-            {
-                vat = 23;
-            }
-            cboVAT.Text = string.Format("{0}%", vat);
-        }
-
-        /// <summary>
-        /// "zwolnione" gives 0, "8%" gives 8 and "5,5%" gives 5.5; "różne stawki" gives null.
-        /// </summary>
-        private decimal? getVATRate()
-        {
-            try
-            {
-                if (string.Compare(cboVAT.Text, "zwolnione", true) == 0)
-                {
-                    return 0;
-                }
-                string rate = cboVAT.Text.Replace("%", "").Replace(",", ".").Trim();
-                return Convert.ToDecimal(rate, System.Globalization.CultureInfo.InvariantCulture);
-            }
-            catch
-            {
-            }
-            return null;
-        }
-
-        /// <summary>
-        /// VAT = rate × net / 100, then gross = net + VAT amount. Each step leaves its field as it
-        /// is when its inputs do not parse.
-        /// </summary>
-        private void recalculate()
-        {
-            try
-            {
-                decimal? vatRate = getVATRate();
-                decimal? dNetto = Common.GetDecimal(txtNetto.Text);
-                if (vatRate != null && dNetto != null)
-                {
-                    txtVAT.Text = Common.FormatMoney(vatRate.Value * dNetto.Value / 100);
-                }
-                decimal? dVAT = Common.GetDecimal(txtVAT.Text);
-                if (dNetto != null && dVAT != null)
-                {
-                    txtBrutto.Text = Common.FormatMoney(dNetto.Value + dVAT.Value);
-                }
-            }
-            catch
-            {
-            }
-        }
-
-        private void cboVAT_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (preventEventLoop)
-            {
-                return;
-            }
-            recalculate();
-        }
-
-        private void cboVAT_Leave(object sender, EventArgs e)
-        {
-            recalculate();
-        }
-
-        /// <summary>
-        /// Bad input is cleared rather than kept.
-        /// </summary>
-        private void txtNetto_Leave(object sender, EventArgs e)
-        {
-            decimal? d = Common.GetDecimal(txtNetto.Text);
-            txtNetto.Text = d != null ? Common.FormatMoney(d.Value) : "";
-            recalculate();
-        }
-
-        private void txtVAT_Enter(object sender, EventArgs e)
-        {
-            sOldTaxValue = txtVAT.Text;
-        }
-
-        /// <summary>
-        /// A VAT amount typed by hand no longer matches a single rate, so the rate becomes "różne
-        /// stawki" (set under preventEventLoop, so the typed amount is not recomputed) and only
-        /// gross follows it.
-        /// </summary>
-        private void txtVAT_Leave(object sender, EventArgs e)
-        {
-            if (string.Compare(sOldTaxValue, txtVAT.Text, true) == 0)
-            {
-                return;
-            }
-            preventEventLoop = true;
-            cboVAT.Text = "różne stawki";
-            preventEventLoop = false;
-            recalculate();
-        }
-
-        /// <summary>
-        /// Enter applies the same as leaving the field.
-        /// </summary>
-        private void txtNetto_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                txtNetto_Leave(sender, e);
-            }
-        }
-
-        private void txtVAT_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Return)
-            {
-                txtVAT_Leave(sender, e);
-            }
         }
 
         #endregion
