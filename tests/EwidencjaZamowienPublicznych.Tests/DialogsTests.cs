@@ -1,13 +1,13 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using EwidencjaZamowienPublicznych.Data;
 using EwidencjaZamowienPublicznych.Enums;
 using EZPCommon.Data;
 using Microsoft.Win32;
 using Xunit;
+using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
 
 namespace EwidencjaZamowienPublicznych.Tests
 {
@@ -27,13 +27,13 @@ namespace EwidencjaZamowienPublicznych.Tests
             string shownRate = null;
             TestEnvironment.OnDialog<DlgSettings>(d =>
             {
-                shownRate = Get<TextBox>(d, "txtEURO").Text;
-                Get<TextBox>(d, "txtWorkingDirectory").Text = working;
-                Get<TextBox>(d, "txtEURO").Text = "4,5123";
-                Get<CheckBox>(d, "chkProgiUnijne134").Checked = false;
-                Get<ComboBox>(d, "cboPrzedmiotDzialalnosci").SelectedIndex = 2;
-                Get<TextBox>(d, "txtTemporaryDirectory").Text = "/tmp/eksport";
-                Get<Button>(d, "btnSave").PerformClick();
+                shownRate = Field<TextBox>(d, "txtEURO").Text;
+                Field<TextBox>(d, "txtWorkingDirectory").Text = working;
+                Field<TextBox>(d, "txtEURO").Text = "4,5123";
+                Field<CheckBox>(d, "chkProgiUnijne134").Checked = false;
+                Field<ComboBox>(d, "cboPrzedmiotDzialalnosci").SelectedIndex = 2;
+                Field<TextBox>(d, "txtTemporaryDirectory").Text = "/tmp/eksport";
+                Field<Button>(d, "btnSave").PerformClick();
             });
             var form = new MainForm();
             try
@@ -71,10 +71,10 @@ namespace EwidencjaZamowienPublicznych.Tests
                 TestEnvironment.OnDialog<DlgUmowa>(d =>
                 {
                     TestEnvironment.OnDialog<FrmPostepowania>(f => { f.Selected = postepowanie; f.DialogResult = DialogResult.OK; });
-                    Get<Button>(d, "btnChoosePostepowanie").PerformClick();
+                    Field<Button>(d, "btnChoosePostepowanie").PerformClick();
                     TestEnvironment.OnDialog<FrmWykonawcy>(f => { f.Selected = new Wykonawca { Nazwa = "Firma Sp. z o.o." }; f.DialogResult = DialogResult.OK; });
-                    Get<Button>(d, "btnChooseWykonawca").PerformClick();
-                    Get<Button>(d, "btnSave").PerformClick();
+                    Field<Button>(d, "btnChooseWykonawca").PerformClick();
+                    Field<Button>(d, "btnSave").PerformClick();
                 });
                 Assert.Equal(DialogResult.OK, dlg.ShowDialog());
                 Assert.Equal(postepowanie.UniqueID, umowa.PostepowanieUniqueID);
@@ -110,17 +110,18 @@ namespace EwidencjaZamowienPublicznych.Tests
             var dlg = new DlgUmowa { Umowa = umowa };
             TestEnvironment.OnDialog<DlgUmowa>(d =>
             {
-                Get<TextBox>(d, "txtNetto").Text = "1000";
-                Call(d, "txtNetto_Leave");
-                Get<ComboBox>(d, "cboVAT").Text = rate;
-                Call(d, "cboVAT_Leave");
+                var vatFields = Field<VatFields>(d, "vatFields");
+                Field<TextBox>(d, "txtNetto").Text = "1000";
+                vatFields.NettoLeave();
+                Field<ComboBox>(d, "cboVAT").Text = rate;
+                vatFields.Recalculate();
                 if (typedVat != null)
                 {
-                    Call(d, "txtVAT_Enter");
-                    Get<TextBox>(d, "txtVAT").Text = typedVat;
-                    Call(d, "txtVAT_Leave");
+                    vatFields.VatEnter();
+                    Field<TextBox>(d, "txtVAT").Text = typedVat;
+                    vatFields.VatLeave();
                 }
-                Get<Button>(d, "btnSave").PerformClick();
+                Field<Button>(d, "btnSave").PerformClick();
             });
             dlg.ShowDialog();
             dlg.Dispose();
@@ -139,26 +140,16 @@ namespace EwidencjaZamowienPublicznych.Tests
             string shownLP = null;
             TestEnvironment.OnDialog<DlgWykonawca>(d =>
             {
-                shownLP = Get<TextBox>(d, "txtLP").Text;
+                shownLP = Field<TextBox>(d, "txtLP").Text;
                 foreach (var field in fields)
-                    Get<TextBox>(d, "txt" + field).Text = field + " 1";
-                Get<Button>(d, "btnSave").PerformClick();
+                    Field<TextBox>(d, "txt" + field).Text = field + " 1";
+                Field<Button>(d, "btnSave").PerformClick();
             });
             Assert.Equal(DialogResult.OK, dlg.ShowDialog());
             dlg.Dispose();
             Assert.Equal("7", shownLP);
             foreach (var field in fields)
                 Assert.Equal(field + " 1", typeof(Wykonawca).GetProperty(field).GetValue(wykonawca));
-        }
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Call(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
         }
     }
 }

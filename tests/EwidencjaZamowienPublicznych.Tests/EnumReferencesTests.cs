@@ -1,20 +1,15 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using EwidencjaZamowienPublicznych.Data;
 using EwidencjaZamowienPublicznych.Enums;
 using EZPOffice;
 using Xunit;
+using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
 
 namespace EwidencjaZamowienPublicznych.Tests
 {
     public class EnumReferencesTests
     {
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
         [Theory]
         [InlineData(TaskTypes.Dostawy, DealTypes.Klasyczne, true, 2015, 134000)]
         [InlineData(TaskTypes.Uslugi, DealTypes.Klasyczne, true, 2016, 135000)]

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EZPCommon.Data;
 using Xunit;
+using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
 
 namespace EwidencjaZamowienPublicznych.Tests
 {
@@ -97,7 +97,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                 Field<ComboBox>(d, "cboVAT").SelectedIndex = vatIndex;
                 Field<TextBox>(d, "txtNetto").Text = netto;
                 // As when the user leaves the netto box.
-                d.GetType().GetMethod("txtNetto_Leave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(d, new object[] { d, EventArgs.Empty });
+                Field<VatFields>(d, "vatFields").NettoLeave();
                 Field<Button>(d, "btnSave").PerformClick();
             });
             Field<Button>(dlg, "btnAddPozycjaFaktury").PerformClick();
@@ -116,11 +116,6 @@ namespace EwidencjaZamowienPublicznych.Tests
         private static FakturaPozycjaData line(string cpv, decimal netto, decimal brutto, bool summary = false)
         {
             return new FakturaPozycjaData { CPV = cpv, Netto = netto, Brutto = brutto, IsSummary = summary };
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
     }
 }

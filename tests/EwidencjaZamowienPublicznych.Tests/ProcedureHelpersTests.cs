@@ -3,11 +3,11 @@ using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EwidencjaZamowienPublicznych.Data;
 using EZPCommon.Data;
 using Xunit;
+using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
 
 namespace EwidencjaZamowienPublicznych.Tests
 {
@@ -27,16 +27,16 @@ namespace EwidencjaZamowienPublicznych.Tests
                 int rowsForCode = -1;
                 TestEnvironment.OnDialog<DlgChooseCPV>(f =>
                 {
-                    var filter = Get<TextBox>(f, "txtFilter");
+                    var filter = Field<TextBox>(f, "txtFilter");
                     filter.Text = "72200000";
-                    rowsForCode = Get<DataGridView>(f, "dgCPV").Rows.Count;
+                    rowsForCode = Field<DataGridView>(f, "dgCPV").Rows.Count;
                     filter.Text = "ROBOTY budowlane";
-                    Get<Button>(f, "btnOK").PerformClick();
+                    Field<Button>(f, "btnOK").PerformClick();
                 });
                 Call(dlg, "btnChooseCPV_Click");
 
                 Assert.Equal(1, rowsForCode);
-                Assert.Equal("45000000-7", Get<TextBox>(dlg, "txtKodCPV").Text);
+                Assert.Equal("45000000-7", Field<TextBox>(dlg, "txtKodCPV").Text);
             }
             finally
             {
@@ -58,24 +58,24 @@ namespace EwidencjaZamowienPublicznych.Tests
             var dlg = ShowProcedure(main, null);
             try
             {
-                Get<DateTimePicker>(dlg, "dtDataWszczecia").Value = new DateTime(year, 6, 1);
-                Get<ComboBox>(dlg, "cboTrybPostepowania").SelectedValue = Enums.ProcedureTypes.WylaczoneSpodUstawy;
+                Field<DateTimePicker>(dlg, "dtDataWszczecia").Value = new DateTime(year, 6, 1);
+                Field<ComboBox>(dlg, "cboTrybPostepowania").SelectedValue = Enums.ProcedureTypes.WylaczoneSpodUstawy;
                 TestEnvironment.OnDialog<DlgPodstawaPrawna>(f =>
                 {
-                    var grid = Get<DataGridView>(f, "dgPodstawaPrawna");
+                    var grid = Field<DataGridView>(f, "dgPodstawaPrawna");
                     var row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => (string)r.Cells[0].Value == article);
                     if (row != null)
                         grid.CurrentCell = row.Cells[0];
-                    Get<Button>(f, "btnOK").PerformClick();
+                    Field<Button>(f, "btnOK").PerformClick();
                 });
                 Call(dlg, "cboPodstawaPrawna_DropDown");
-                TestEnvironment.OnDialog<DlgPodstawaPrawna>(f => Get<Button>(f, "btnOK").PerformClick());
+                TestEnvironment.OnDialog<DlgPodstawaPrawna>(f => Field<Button>(f, "btnOK").PerformClick());
                 Call(dlg, "cboPodstawaPrawna_DropDown");
                 Call(dlg, "btnSave_Click");
 
-                var cbo = Get<ComboBox>(dlg, "cboPodstawaPrawna");
+                var cbo = Field<ComboBox>(dlg, "cboPodstawaPrawna");
                 Assert.Equal(article, dlg.Postepowanie.PodstawaPrawna);
-                Assert.NotEmpty(Get<ToolTip>(dlg, "toolTip1").GetToolTip(cbo));
+                Assert.NotEmpty(Field<ToolTip>(dlg, "toolTip1").GetToolTip(cbo));
             }
             finally
             {
@@ -98,8 +98,8 @@ namespace EwidencjaZamowienPublicznych.Tests
             var dlg = ShowProcedure(main, p);
             try
             {
-                var tabs = Get<TabControl>(dlg, "tabControl1");
-                tabs.SelectedTab = Get<TabPage>(dlg, "tabPage4");
+                var tabs = Field<TabControl>(dlg, "tabControl1");
+                tabs.SelectedTab = Field<TabPage>(dlg, "tabPage4");
                 AddCriterion(dlg, "Cena", "60");
                 AddCriterion(dlg, "Termin realizacji", "40");
                 EnterOffer(dlg, 0, "100 000", "60");
@@ -108,7 +108,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                 string[][] table = null;
                 TestEnvironment.OnDialog<DlgObliczPunktacje>(f =>
                 {
-                    table = Get<DataGridView>(f, "dgPunktacja").Rows.Cast<DataGridViewRow>()
+                    table = Field<DataGridView>(f, "dgPunktacja").Rows.Cast<DataGridViewRow>()
                         .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value)).ToArray()).ToArray();
                     f.DialogResult = DialogResult.OK;
                 });
@@ -137,10 +137,10 @@ namespace EwidencjaZamowienPublicznych.Tests
             {
                 f.InitForAdd(existing, 60);
                 f.Show();
-                Get<ComboBox>(f, "cboNazwa").Text = name;
-                Get<TextBox>(f, "txtWaga").Text = weight;
+                Field<ComboBox>(f, "cboNazwa").Text = name;
+                Field<TextBox>(f, "txtWaga").Text = weight;
 
-                Assert.Equal(accepted, Get<Button>(f, "btnOK").Enabled);
+                Assert.Equal(accepted, Field<Button>(f, "btnOK").Enabled);
             }
         }
 
@@ -153,8 +153,8 @@ namespace EwidencjaZamowienPublicznych.Tests
             {
                 f.Init(definicja, wartosc, "Alfa");
                 f.Show();
-                Get<TextBox>(f, "txtWartosc").Text = "15";
-                Get<Button>(f, "btnOK").PerformClick();
+                Field<TextBox>(f, "txtWartosc").Text = "15";
+                Field<Button>(f, "btnOK").PerformClick();
             }
 
             Assert.Equal(15M, wartosc.LiczbaPunktow);
@@ -225,9 +225,9 @@ namespace EwidencjaZamowienPublicznych.Tests
         {
             TestEnvironment.OnDialog<DlgKryteriaAdd>(f =>
             {
-                Get<ComboBox>(f, "cboNazwa").Text = name;
-                Get<TextBox>(f, "txtWaga").Text = weight;
-                Get<Button>(f, "btnOK").PerformClick();
+                Field<ComboBox>(f, "cboNazwa").Text = name;
+                Field<TextBox>(f, "txtWaga").Text = weight;
+                Field<Button>(f, "btnOK").PerformClick();
             });
             Call(dlg, "btnAddKryteria_Click");
         }
@@ -238,16 +238,16 @@ namespace EwidencjaZamowienPublicznych.Tests
         /// </summary>
         private static void EnterOffer(DlgPostepowanie dlg, int contractor, params string[] values)
         {
-            Get<ListBox>(dlg, "lbxWykonawcyKryteria").SelectedIndex = contractor;
-            var grid = Get<DataGridView>(dlg, "dgWartoscKryteriaWykonawcy");
+            Field<ListBox>(dlg, "lbxWykonawcyKryteria").SelectedIndex = contractor;
+            var grid = Field<DataGridView>(dlg, "dgWartoscKryteriaWykonawcy");
             for (int i = 0; i < values.Length; i++)
             {
                 grid.CurrentCell = grid.Rows[i].Cells[0];
                 string value = values[i];
                 TestEnvironment.OnDialog<DlgKryteriumWartoscData>(f =>
                 {
-                    Get<TextBox>(f, "txtWartosc").Text = value;
-                    Get<Button>(f, "btnOK").PerformClick();
+                    Field<TextBox>(f, "txtWartosc").Text = value;
+                    Field<Button>(f, "btnOK").PerformClick();
                 });
                 Call(dlg, "btnWartoscKryteriaWykonawcy_Click");
             }
@@ -269,17 +269,6 @@ namespace EwidencjaZamowienPublicznych.Tests
                 box.Close();
             };
             timer.Start();
-        }
-
-        private static T Get<T>(object o, string field)
-        {
-            return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Call(object o, string method)
-        {
-            var m = o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance);
-            m.Invoke(o, m.GetParameters().Length == 0 ? null : new object[] { null, EventArgs.Empty });
         }
 
         #endregion

@@ -1,9 +1,9 @@
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using EwidencjaZamowienPublicznych.Data;
 using EZPCommon.Data;
 using Xunit;
+using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
 
 namespace EwidencjaZamowienPublicznych.Tests
 {
@@ -171,8 +171,8 @@ namespace EwidencjaZamowienPublicznych.Tests
             var main = TestEnvironment.ShowMainForm();
             try
             {
-                Invoke(main, "tbtnFaktury_Click");
-                Invoke(main, "tbtnWykonawcy_Click");
+                Call(main, "tbtnFaktury_Click");
+                Call(main, "tbtnWykonawcy_Click");
                 Application.DoEvents();
 
                 var items = Field<ToolStrip>(main, "mainToolStrip").Items.Cast<ToolStripItem>().ToList();
@@ -198,7 +198,7 @@ namespace EwidencjaZamowienPublicznych.Tests
             try
             {
                 main.FakturaCollection.Items.Add(new Faktura { LP = 1 });
-                Invoke(main, "tbtnFaktury_Click");
+                Call(main, "tbtnFaktury_Click");
                 main.MdiChildren.OfType<FrmFaktury>().Single().Close();
                 Application.DoEvents();
 
@@ -219,7 +219,7 @@ namespace EwidencjaZamowienPublicznych.Tests
         /// </summary>
         private static void AddThrough<T>(MainForm main, string mainHandler) where T : Form
         {
-            Invoke(main, mainHandler);
+            Call(main, mainHandler);
             Application.DoEvents();
             var frm = main.MdiChildren.OfType<T>().Single();
             Field<ToolStripButton>(frm, "tbtnDodaj").PerformClick();
@@ -232,17 +232,6 @@ namespace EwidencjaZamowienPublicznych.Tests
             Assert.Equal(DialogResult.OK, frm.ShowDialog());
             frm.Dispose();
             return frm;
-        }
-
-        private static void Invoke(object target, string method)
-        {
-            target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(target, new object[] { null, System.EventArgs.Empty });
-        }
-
-        private static T Field<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
         }
 
         #endregion

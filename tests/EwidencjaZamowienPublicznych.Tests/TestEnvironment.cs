@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -75,6 +76,24 @@ namespace EwidencjaZamowienPublicznych.Tests
                 act(form);
             };
             timer.Start();
+        }
+    
+        /// <summary>
+        /// A private field of <paramref name="owner"/>, such as one of a window's controls.
+        /// </summary>
+        public static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Calls a private method; an event handler called without arguments gets (null,
+        /// EventArgs.Empty).
+        /// </summary>
+        public static void Call(object target, string method, params object[] args)
+        {
+            var m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
+            m.Invoke(target, args.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : args);
         }
     }
 }

@@ -8,6 +8,7 @@ using EwidencjaZamowienPublicznych.Enums;
 using EZPCommon.Data;
 using Microsoft.Win32;
 using Xunit;
+using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
 
 namespace EwidencjaZamowienPublicznych.Tests
 {
@@ -39,8 +40,8 @@ namespace EwidencjaZamowienPublicznych.Tests
                 bool noteShown = false;
                 TestEnvironment.OnDialog<DlgSprawozdanieRoczne>(d =>
                 {
-                    Control<ComboBox>(d, "cboYear").Text = year.ToString();
-                    Control<Button>(d, "btnGenerujSprawozdanie").PerformClick();
+                    Field<ComboBox>(d, "cboYear").Text = year.ToString();
+                    Field<Button>(d, "btnGenerujSprawozdanie").PerformClick();
                 });
                 if (year == 2016)
                     TestEnvironment.OnDialog<DlgSprawozdanieRoczneNote2016>(n =>
@@ -49,7 +50,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                         n.DoNotShowAgain = true;
                         n.DialogResult = DialogResult.OK;
                     });
-                string doc = Printed(() => Invoke(main, "tbtnSprawozdanieRoczne_Click"));
+                string doc = Printed(() => Call(main, "tbtnSprawozdanieRoczne_Click"));
 
                 Assert.Contains("|Nazwa zamawiającego|Gmina Testowa|", doc);
                 Assert.Contains(yearRow, doc);
@@ -147,10 +148,10 @@ namespace EwidencjaZamowienPublicznych.Tests
 
                 TestEnvironment.OnDialog<DlgPlanZamierzen>(d =>
                 {
-                    Control<ComboBox>(d, "cboRok").Text = year.ToString();
-                    Control<ComboBox>(d, "cboRodzajPlanu").SelectedIndex = 1;
-                    Control<TextBox>(d, "txtNumerSprawy").Text = "ZP.271.1";
-                    Control<Button>(d, "btnGeneruj").PerformClick();
+                    Field<ComboBox>(d, "cboRok").Text = year.ToString();
+                    Field<ComboBox>(d, "cboRodzajPlanu").SelectedIndex = 1;
+                    Field<TextBox>(d, "txtNumerSprawy").Text = "ZP.271.1";
+                    Field<Button>(d, "btnGeneruj").PerformClick();
                 });
                 string doc = Printed(() =>
                 {
@@ -183,13 +184,13 @@ namespace EwidencjaZamowienPublicznych.Tests
             Registry.CurrentUser.CreateSubKey(TestEnvironment.Key).SetValue("showInfo2016", "False");
             TestEnvironment.OnDialog<DlgSprawozdanieRoczne>(d =>
             {
-                Control<ComboBox>(d, "cboYear").Text = year.ToString();
-                Control<Button>(d, "btnGenerujSprawozdanie").PerformClick();
+                Field<ComboBox>(d, "cboYear").Text = year.ToString();
+                Field<Button>(d, "btnGenerujSprawozdanie").PerformClick();
             });
             return Printed(() =>
             {
                 var dlg = new DlgSprawozdanieRoczne();
-                Invoke(dlg, "Init", main);
+                Call(dlg, "Init", main);
                 dlg.ShowDialog();
             });
         }
@@ -247,17 +248,6 @@ namespace EwidencjaZamowienPublicznych.Tests
             int start = doc.IndexOf(from, StringComparison.Ordinal);
             Assert.True(start >= 0, from);
             return doc.Substring(start, doc.IndexOf(to, start + from.Length, StringComparison.Ordinal) - start);
-        }
-
-        private static T Control<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Invoke(object target, string method, params object[] args)
-        {
-            var m = target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic);
-            m.Invoke(target, args.Length == 0 && m.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : args);
         }
     }
 }
