@@ -200,6 +200,17 @@ namespace EwidencjaZamowienPublicznych
         {
 			var evidencjaZamowien = new EZPCommon.EZP();
             evidencjaZamowien.LoadData(Settings,out umowaCollection, out postepowaniaCollection,out fakturaCollection, out wykonawcaCollection, out zamowieniaCollection);
+			// Open register windows are bound anew, so they show and edit the lists just loaded.
+			if (frmUmowy != null && !frmUmowy.IsDisposed)
+				frmUmowy.Init(this, false, null);
+			if (frmPostepowania != null && !frmPostepowania.IsDisposed)
+				frmPostepowania.Init(this, false, null);
+			if (frmWykonawcy != null && !frmWykonawcy.IsDisposed)
+				frmWykonawcy.Init(this, false, null);
+			if (frmFaktury != null && !frmFaktury.IsDisposed)
+				frmFaktury.Init(this);
+			if (frmPlanZamowien != null && !frmPlanZamowien.IsDisposed)
+				frmPlanZamowien.Init(this, false);
         }
 
 		private void readSettings()
@@ -222,11 +233,12 @@ namespace EwidencjaZamowienPublicznych
                 {
                     frmUmowy = new FrmUmowy();                    
 					frmUmowy.Init(this,false,null);
+					frmUmowy.Activated += new EventHandler(Form1_MdiChildActivate);
                 }
 
                 frmUmowy.MdiParent = this;
                 frmUmowy.FormClosing += new FormClosingEventHandler(frmUmowy_FormClosing);
-                frmUmowy.BringToFront();
+                frmUmowy.Activate();
                 frmUmowy.Show();
             }
             catch (Exception ex)
@@ -250,6 +262,11 @@ namespace EwidencjaZamowienPublicznych
 				ExceptionDialog.ShowMe(ex);
 			}
 		}
+		/// <summary>
+		/// Also handles each register window's Activated: under Mono MdiChildActivate is raised
+		/// only when a child is shown or Activate is called, while a click on a child, or the
+		/// closing of the one in front, raises only the child's Activated.
+		/// </summary>
 		private void Form1_MdiChildActivate(object sender, EventArgs e)
 		{
 			handleChildMerge();
@@ -407,11 +424,12 @@ namespace EwidencjaZamowienPublicznych
                 {
                     frmPostepowania = new FrmPostepowania();                    
 					frmPostepowania.Init(this,false,null);
+					frmPostepowania.Activated += new EventHandler(Form1_MdiChildActivate);
                 }
 
                 frmPostepowania.MdiParent = this;
                 frmPostepowania.FormClosing += new FormClosingEventHandler(frmPostepowania_FormClosing);
-                frmPostepowania.BringToFront();
+                frmPostepowania.Activate();
                 frmPostepowania.Show();
             }
             catch (Exception ex)
@@ -465,11 +483,12 @@ namespace EwidencjaZamowienPublicznych
                 {
                     frmWykonawcy = new FrmWykonawcy();
                     frmWykonawcy.Init(this,false,null);
+                    frmWykonawcy.Activated += new EventHandler(Form1_MdiChildActivate);
                 }
 
                 frmWykonawcy.MdiParent = this;
                 frmWykonawcy.FormClosing += new FormClosingEventHandler(frmWykonawcy_FormClosing);
-                frmWykonawcy.BringToFront();
+                frmWykonawcy.Activate();
                 frmWykonawcy.Show();
             }
             catch (Exception ex)
@@ -497,11 +516,12 @@ namespace EwidencjaZamowienPublicznych
                 {
                     frmFaktury = new FrmFaktury();
                     frmFaktury.Init(this);
+                    frmFaktury.Activated += new EventHandler(Form1_MdiChildActivate);
                 }
 
                 frmFaktury.MdiParent = this;
                 frmFaktury.FormClosing += new FormClosingEventHandler(frmFaktury_FormClosing);
-                frmFaktury.BringToFront();
+                frmFaktury.Activate();
                 frmFaktury.Show();
             }
             catch (Exception ex)
@@ -519,11 +539,12 @@ namespace EwidencjaZamowienPublicznych
                 {
                     frmRaporty = new FrmRaporty();
                     frmRaporty.Init(this);
+                    frmRaporty.Activated += new EventHandler(Form1_MdiChildActivate);
                 }
 
                 frmRaporty.MdiParent = this;
                 frmRaporty.FormClosing += new FormClosingEventHandler(frmRaporty_FormClosing);
-                frmRaporty.BringToFront();
+                frmRaporty.Activate();
                 frmRaporty.Show();
             }
             catch (Exception ex)
@@ -659,11 +680,12 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 				{
 					frmPlanZamowien = new FrmZamowienia();
 					frmPlanZamowien.Init(this,false);
+					frmPlanZamowien.Activated += new EventHandler(Form1_MdiChildActivate);
 				}
 
 				frmPlanZamowien.MdiParent = this;
 				frmPlanZamowien.FormClosing += new FormClosingEventHandler(frmPlanZamowien_FormClosing);
-				frmPlanZamowien.BringToFront();
+				frmPlanZamowien.Activate();
 				frmPlanZamowien.Show();
 			}
 			catch (Exception ex)

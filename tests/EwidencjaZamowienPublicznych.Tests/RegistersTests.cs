@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EwidencjaZamowienPublicznych.Data;
@@ -162,11 +163,12 @@ namespace EwidencjaZamowienPublicznych.Tests
         }
 
         /// <summary>
-        /// MainForm shows the buttons of the active register window on its own toolstrip: after
-        /// two windows are opened, the second one's.
+        /// MainForm shows the buttons of the register window in front on its own toolstrip: the
+        /// one opened last, the one brought to front by its toolbar button, and the one left in
+        /// front when another closes.
         /// </summary>
         [Fact]
-        public void ActiveWindowsToolStripIsMergedIntoMainToolStrip()
+        public void ToolStripOfTheWindowInFrontIsMergedIntoMainToolStrip()
         {
             var main = TestEnvironment.ShowMainForm();
             try
@@ -174,12 +176,50 @@ namespace EwidencjaZamowienPublicznych.Tests
                 Call(main, "tbtnFaktury_Click");
                 Call(main, "tbtnWykonawcy_Click");
                 Application.DoEvents();
-
-                var items = Field<ToolStrip>(main, "mainToolStrip").Items.Cast<ToolStripItem>().ToList();
                 var wykonawcy = main.MdiChildren.OfType<FrmWykonawcy>().Single();
                 var faktury = main.MdiChildren.OfType<FrmFaktury>().Single();
-                Assert.Contains(Field<ToolStripButton>(wykonawcy, "tbtnDodaj"), items);
-                Assert.DoesNotContain(Field<ToolStripButton>(faktury, "tbtnDodaj"), items);
+                AssertMerged(main, wykonawcy, faktury);
+
+                Call(main, "tbtnFaktury_Click");
+                Application.DoEvents();
+                AssertMerged(main, faktury, wykonawcy);
+
+                faktury.Close();
+                Application.DoEvents();
+                AssertMerged(main, wykonawcy, faktury);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Ustawienia saves and reloads MainForm's lists; the still open window then edits the
+        /// reloaded list, so the edit is in the file saved on exit.
+        /// </summary>
+        [Fact]
+        public void EditInAnOpenWindowAfterReloadIsSaved()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                main.WykonawcaCollection.Items.Add(new Wykonawca { LP = 1, Nazwa = "Alfa Sp. z o.o." });
+                Call(main, "tbtnWykonawcy_Click");
+                TestEnvironment.OnDialog<DlgSettings>(d => Field<Button>(d, "btnSave").PerformClick());
+                Call(main, "mnuSettings_Click");
+
+                TestEnvironment.OnDialog<DlgWykonawca>(d =>
+                {
+                    Field<TextBox>(d, "txtNazwa").Text = "Beta SA";
+                    Field<Button>(d, "btnSave").PerformClick();
+                });
+                Call(main.MdiChildren.OfType<FrmWykonawcy>().Single(), "tbtnEdytuj_Click");
+                main.Close();
+
+                var saved = File.ReadAllText(Path.Combine(main.Settings.WorkingDirectory, "wykonawcy.fxml"));
+                Assert.Contains("Beta SA", saved);
+                Assert.DoesNotContain("Alfa", saved);
             }
             finally
             {
@@ -223,6 +263,13 @@ namespace EwidencjaZamowienPublicznych.Tests
             Application.DoEvents();
             var frm = main.MdiChildren.OfType<T>().Single();
             Field<ToolStripButton>(frm, "tbtnDodaj").PerformClick();
+        }
+
+        private static void AssertMerged(MainForm main, Form inFront, Form other)
+        {
+            var items = Field<ToolStrip>(main, "mainToolStrip").Items.Cast<ToolStripItem>().ToList();
+            Assert.Contains(Field<ToolStripButton>(inFront, "tbtnDodaj"), items);
+            Assert.DoesNotContain(Field<ToolStripButton>(other, "tbtnDodaj"), items);
         }
 
         private static T Choose<T>(T frm, System.Action<T> init) where T : Form
