@@ -1521,9 +1521,13 @@ namespace EwidencjaZamowienPublicznych
                                 }));
 
                             ec = 41;
-                            // This counts the matching proceedings themselves, whether or not any
-                            // of them has a contract signed in Rok.
-                            dto.SetT4Liczba(procedureType, task, index, filteredPostepowaniaUniqueIDs.Count());
+                            // As in the 2016 report, Liczba counts distinct proceedings with at
+                            // least one Rok contract that has Netto; one with none adds nothing.
+                            dto.SetT4Liczba(procedureType, task, index, umowa.Select(
+                                delegate(Umowa u)
+                                {
+                                    return u.PostepowanieUniqueID;
+                                }).Distinct().Count());
 
                             ec = 42;
                         }

@@ -76,14 +76,21 @@ namespace EwidencjaZamowienPublicznych.Tests
             var main = TestEnvironment.ShowMainForm();
             try
             {
-                var p = new Postepowanie
+                Postepowanie Procedure()
                 {
-                    RodzajZamowienia = DealTypes.Klasyczne, WartoscSzacunkowaProg = "od 30.000 do progów UE", TypZamowienia = TaskTypes.Dostawy,
-                    TrybPostepowania = ProcedureTypes.Nieograniczony, PodstawaPrawna = "art. 39 - przetarg nieograniczony"
-                };
-                main.PostepowaniaCollection.Items.Add(p);
+                    var added = new Postepowanie
+                    {
+                        RodzajZamowienia = DealTypes.Klasyczne, WartoscSzacunkowaProg = "od 30.000 do progów UE", TypZamowienia = TaskTypes.Dostawy,
+                        TrybPostepowania = ProcedureTypes.Nieograniczony, PodstawaPrawna = "art. 39 - przetarg nieograniczony"
+                    };
+                    main.PostepowaniaCollection.Items.Add(added);
+                    return added;
+                }
+                var p = Procedure();
                 main.UmowaCollection.Items.Add(new Umowa { PostepowanieUniqueID = p.UniqueID, Netto = 100, DataPodpisaniaUmowy = new DateTime(year, 2, 1) });
                 main.UmowaCollection.Items.Add(new Umowa { PostepowanieUniqueID = p.UniqueID, Netto = 200, DataPodpisaniaUmowy = new DateTime(year, 9, 1) });
+                // A second such procedure whose only contract is signed in another year adds nothing.
+                main.UmowaCollection.Items.Add(new Umowa { PostepowanieUniqueID = Procedure().UniqueID, Netto = 50, DataPodpisaniaUmowy = new DateTime(year + 1, 1, 10) });
 
                 string doc = Report(main, year);
 
