@@ -163,22 +163,11 @@ namespace EwidencjaZamowienPublicznych
                     cboRodzajZamowienia.SelectedValue = Zamowienie.RodzajZamowienia;
                 }
 
-                if (Zamowienie.TrybPostepowania.HasValue)
-                {
-                    cboTrybPostepowania.SelectedValue = Zamowienie.TrybPostepowania;
-                }
-
                 if (Zamowienie.TypZamowienia.HasValue)
                 {
                     cboTypZamowienia.SelectedValue = Zamowienie.TypZamowienia;
                 }
 
-                if (!string.IsNullOrEmpty(Zamowienie.PodstawaPrawna))
-                {
-                    cboPodstawaPrawna.Items.Clear();
-                    cboPodstawaPrawna.Items.Add(Zamowienie.PodstawaPrawna);
-                    cboPodstawaPrawna.SelectedIndex = 0;
-                }
                 txtWartoscSzacunkowaProg.Text = Zamowienie.WartoscSzacunkowaProg;
                 if (Zamowienie.WartoscSzacunkowaNettoEuro != null)
                 {
@@ -248,6 +237,20 @@ namespace EwidencjaZamowienPublicznych
             // Final sync of which controls are enabled. It runs on both the edit and the create
             // path.
             refreshRadioButtons();
+
+            // The stored mode and legal basis are put in last, since refreshRadioButtons and
+            // recalculatePodstawaPrawna put the combos back on the first mode and its basis.
+            if (Zamowienie.TrybPostepowania.HasValue)
+            {
+                cboTrybPostepowania.SelectedValue = Zamowienie.TrybPostepowania;
+            }
+
+            if (!string.IsNullOrEmpty(Zamowienie.PodstawaPrawna))
+            {
+                cboPodstawaPrawna.Items.Clear();
+                cboPodstawaPrawna.Items.Add(Zamowienie.PodstawaPrawna);
+                cboPodstawaPrawna.SelectedIndex = 0;
+            }
         }
 
         private void rdoZamowienieNowe_CheckedChanged(object sender, EventArgs e)

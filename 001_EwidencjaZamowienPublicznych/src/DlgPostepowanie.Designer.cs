@@ -1376,7 +1376,7 @@ namespace EwidencjaZamowienPublicznych
             // 
             // wartosciKryteriumDlaWykonawcyBindingSource
             // 
-            this.wartosciKryteriumDlaWykonawcyBindingSource.DataSource = typeof(EZPCommon.Data.WartoscWykonawcaKryteriumData);
+            this.wartosciKryteriumDlaWykonawcyBindingSource.DataSource = typeof(EZPCommon.Data.KryteriumWartoscData);
             // 
             // nazwaDataGridViewTextBoxColumn
             // 

@@ -35,7 +35,8 @@ namespace EwidencjaZamowienPublicznych
         /// <summary>
         /// Fills the lookup combos first, then copies the record into the controls. Several
         /// assignments fire change handlers that recompute VAT, thresholds and legal basis, so the
-        /// explicit recalculations come after all inputs are set.
+        /// explicit recalculations come after the inputs they read are set, and the stored legal
+        /// basis after its list is rebuilt.
         /// </summary>
         private void DlgPostepowanie_Load(object sender, EventArgs e)
         {
@@ -115,8 +116,9 @@ namespace EwidencjaZamowienPublicznych
 
                 txtUwagi.Text = Postepowanie.Uwagi;
 
-                // The combo is a drop-down list and can only show listed items, so the stored text
-                // is made the single item.
+                // The basis list of the loaded mode comes first. The combo is a drop-down list and
+                // can only show listed items, so a stored text then replaces it as the single item.
+                recalculatePodstawaPrawna();
                 if(!String.IsNullOrEmpty(Postepowanie.PodstawaPrawna))
                 {
                     cboPodstawaPrawna.Items.Clear();
@@ -198,7 +200,6 @@ namespace EwidencjaZamowienPublicznych
                 // Recomputed once every input is loaded. The stored threshold text set above
                 // survives only when the EUR field is empty or the calculation throws.
                 recalculateWartoscSzacunkowaProg();
-                recalculatePodstawaPrawna();
 
                 kryteriaBindingSource.DataSource = Postepowanie.Kryteria.Items;
                 wartosciKryteriumDlaWykonawcyBindingSource.DataSource = Postepowanie.WartosciKryteriowDlaWykonawcow.Items;
@@ -1155,7 +1156,7 @@ namespace EwidencjaZamowienPublicznych
             if (lbxWykonawcyKryteria.SelectedItem == null)
             {
                 lblWybranyWykonawca.Visible = false;
-                wartosciKryteriumDlaWykonawcyBindingSource.DataSource = null;
+                wartosciKryteriumDlaWykonawcyBindingSource.DataSource = typeof(KryteriumWartoscData);
 
                 return;
             }

@@ -116,6 +116,10 @@ namespace EwidencjaZamowienPublicznych.Tests
 
                 Assert.Equal(new[] { "1", "Alfa", "60,00", "40,00", "100,00" }, table[0]);
                 Assert.Equal(new[] { "2", "Budex", "48,00", "0,00", "48,00" }, table[1]);
+                // The values grid shows the chosen contractor's (Alfa's) names, values and results.
+                var shown = Field<DataGridView>(dlg, "dgWartoscKryteriaWykonawcy").Rows.Cast<DataGridViewRow>()
+                    .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.Value, CultureInfo.InvariantCulture))));
+                Assert.Equal(new[] { "Cena|80000||60", "Termin realizacji|30||40" }, shown);
             }
             finally
             {

@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using EwidencjaZamowienPublicznych.Data;
+using EwidencjaZamowienPublicznych.Enums;
 using EZPCommon.Data;
 using Xunit;
 using static EwidencjaZamowienPublicznych.Tests.TestEnvironment;
@@ -26,7 +27,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                     Field<TextBox>(d, "txtNazwaZadania").Text = "Dostawa papieru";
                     Field<Button>(d, "btnSave").PerformClick();
                 });
-                AddThrough<FrmZamowienia>(main, "tbtnPlanZamowien_Click");
+                ClickThrough<FrmZamowienia>(main, "tbtnPlanZamowien_Click");
 
                 var added = main.ZamowieniaCollection.Items.Last();
                 Assert.Equal(new[] { 4, 5 }, main.ZamowieniaCollection.Items.Select(z => z.LP));
@@ -49,7 +50,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                     Field<TextBox>(d, "txtNrSprawy").Text = "ZP/1/2016";
                     Field<Button>(d, "btnSave").PerformClick();
                 });
-                AddThrough<FrmPostepowania>(main, "btnPostepowania_Click");
+                ClickThrough<FrmPostepowania>(main, "btnPostepowania_Click");
 
                 var added = main.PostepowaniaCollection.Items.Single();
                 Assert.Equal(1, added.LP);
@@ -73,7 +74,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                     Field<TextBox>(d, "txtNrUmowy").Text = "U/7";
                     Field<Button>(d, "btnSave").PerformClick();
                 });
-                AddThrough<FrmUmowy>(main, "tbtnUmowy_Click");
+                ClickThrough<FrmUmowy>(main, "tbtnUmowy_Click");
 
                 var added = main.UmowaCollection.Items.Last();
                 Assert.Equal(3, added.LP);
@@ -96,7 +97,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                     Field<TextBox>(d, "txtNazwa").Text = "Firma Sp. z o.o.";
                     Field<Button>(d, "btnSave").PerformClick();
                 });
-                AddThrough<FrmWykonawcy>(main, "tbtnWykonawcy_Click");
+                ClickThrough<FrmWykonawcy>(main, "tbtnWykonawcy_Click");
 
                 var added = main.WykonawcaCollection.Items.Single();
                 Assert.Equal(1, added.LP);
@@ -120,11 +121,58 @@ namespace EwidencjaZamowienPublicznych.Tests
                     Field<TextBox>(d, "txtNrFaktury").Text = "FV/10/2016";
                     Field<Button>(d, "btnSave").PerformClick();
                 });
-                AddThrough<FrmFaktury>(main, "tbtnFaktury_Click");
+                ClickThrough<FrmFaktury>(main, "tbtnFaktury_Click");
 
                 var added = main.FakturaCollection.Items.Last();
                 Assert.Equal(10, added.LP);
                 Assert.Equal("FV/10/2016", added.NrFaktury);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Reopened through Edytuj and saved unchanged, a plan entry keeps its mode and legal basis.
+        /// </summary>
+        [Fact]
+        public void ReopenedZamowienieKeepsItsModeAndBasis()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                var zamowienie = new Zamowienie { LP = 1, NoweZamowienie = true, TrybPostepowania = ProcedureTypes.Nieograniczony, PodstawaPrawna = "art. 99 w zw. z art. 39 - przetarg nieograniczony" };
+                main.ZamowieniaCollection.Items.Add(zamowienie);
+                TestEnvironment.OnDialog<DlgPlanZamowien>(d => Field<Button>(d, "btnSave").PerformClick());
+                ClickThrough<FrmZamowienia>(main, "tbtnPlanZamowien_Click", "tbtnEdytuj");
+
+                Assert.Equal(ProcedureTypes.Nieograniczony, zamowienie.TrybPostepowania);
+                Assert.Equal("art. 99 w zw. z art. 39 - przetarg nieograniczony", zamowienie.PodstawaPrawna);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Reopened through Edytuj and saved unchanged, an exempt procedure keeps the article picked
+        /// for it in DlgPodstawaPrawna.
+        /// </summary>
+        [Fact]
+        public void ReopenedPostepowanieKeepsItsModeAndBasis()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                var postepowanie = new Postepowanie { LP = 1, TrybPostepowania = ProcedureTypes.WylaczoneSpodUstawy, PodstawaPrawna = "art. 4 pkt 3 lit. i" };
+                main.PostepowaniaCollection.Items.Add(postepowanie);
+                TestEnvironment.OnDialog<DlgPostepowanie>(d => Field<Button>(d, "btnSave").PerformClick());
+                ClickThrough<FrmPostepowania>(main, "btnPostepowania_Click", "tbtnEdytuj");
+
+                Assert.Equal(ProcedureTypes.WylaczoneSpodUstawy, postepowanie.TrybPostepowania);
+                Assert.Equal("art. 4 pkt 3 lit. i", postepowanie.PodstawaPrawna);
             }
             finally
             {
@@ -254,15 +302,15 @@ namespace EwidencjaZamowienPublicznych.Tests
         #region Helpers
 
         /// <summary>
-        /// Opens the register window through MainForm's toolbar handler and clicks its "Dodaj"; the
-        /// item's dialog must have been handed to OnDialog before.
+        /// Opens the register window through MainForm's toolbar handler and clicks its "Dodaj" (or
+        /// another button); the item's dialog must have been handed to OnDialog before.
         /// </summary>
-        private static void AddThrough<T>(MainForm main, string mainHandler) where T : Form
+        private static void ClickThrough<T>(MainForm main, string mainHandler, string button = "tbtnDodaj") where T : Form
         {
             Call(main, mainHandler);
             Application.DoEvents();
             var frm = main.MdiChildren.OfType<T>().Single();
-            Field<ToolStripButton>(frm, "tbtnDodaj").PerformClick();
+            Field<ToolStripButton>(frm, button).PerformClick();
         }
 
         private static void AssertMerged(MainForm main, Form inFront, Form other)
