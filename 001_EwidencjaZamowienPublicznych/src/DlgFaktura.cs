@@ -302,7 +302,8 @@ namespace EwidencjaZamowienPublicznych {
         /// <summary>
         /// Totals come from the non-summary lines only. A null line value adds nothing. VATStawka
         /// is set to -1 when two lines have different rates, and once -1 it stays -1. Example:
-        /// lines at 23 and 8 give -1, shown as "różne stawki".
+        /// lines at 23 and 8 give -1, shown as "różne stawki". Lines with no rate leave the
+        /// invoice's rate as it is.
         /// </summary>
         private void recalculateSum() {
             bool anysumoflist = false;
@@ -344,7 +345,7 @@ namespace EwidencjaZamowienPublicznych {
                 txtBrutto.Text = Common.FormatMoney(brutto);
                 if (VATStawka < 0) {
                     cboVAT.Text = "różne stawki";
-                } else {
+                } else if (VATStawka != null) {
                     cboVAT.Text = string.Format("{0}%", VATStawka);
                 }
             }

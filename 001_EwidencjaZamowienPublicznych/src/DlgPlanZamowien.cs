@@ -110,14 +110,16 @@ namespace EwidencjaZamowienPublicznych
             Zamowienie.WartoscSzacunkowaNettoPLN = Common.GetDecimal(txtWartoscSzacunkowaNettoPLN.Text);
             Zamowienie.WartoscZadaniaBrutto = Common.GetDecimal(txtWartoscZadaniaBrutto.Text);
 
-            // The year combo is editable, so its text must be a whole number at this point.
-            // Convert.ToInt32 throws on empty or non-numeric text.
-            Zamowienie.ZadanieZaplanowaneNaRok = Convert.ToInt32(cboZadanieZaplanowaneNaRok.Text);
+            // The year combo is editable; empty or non-numeric text saves no year, which the next
+            // load shows as the next calendar year.
+            int rok;
+            Zamowienie.ZadanieZaplanowaneNaRok = int.TryParse(cboZadanieZaplanowaneNaRok.Text, out rok) ? rok : (int?)null;
             Zamowienie.DataWprowadzeniaDoPlanu = dtDataWprowadzeniaDoPlanu.Value;
 
             Zamowienie.StatusZadania = cboStatusZadania.Text;
 
             Zamowienie.NrDecyzjiUmowy = txtNrDecyzjiUmowy.Text;
+            Zamowienie.UmowaUniqueID = this.umowaUniqueID;
             Zamowienie.NoweZamowienie = rdoZamowienieNowe.Checked;
         }
 
@@ -353,16 +355,18 @@ namespace EwidencjaZamowienPublicznych
 
         private void btnWybierzUmowe_Click(object sender, EventArgs e)
         {
-            FrmUmowy umowy = new FrmUmowy();
-            // The current link is passed in. Cancelling or closing without a selection keeps both
-            // the link and the number unchanged.
-            umowy.Init(this.ParentMainForm, true, this.umowaUniqueID);
-            if (umowy.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (FrmUmowy umowy = new FrmUmowy())
             {
-                if (umowy.Selected != null)
+                // The current link is passed in. Cancelling or closing without a selection keeps
+                // both the link and the number unchanged.
+                umowy.Init(this.ParentMainForm, true, this.umowaUniqueID);
+                if (umowy.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    this.umowaUniqueID = umowy.Selected.UniqueID;
-                    txtNrDecyzjiUmowy.Text = umowy.Selected.NrUmowy;
+                    if (umowy.Selected != null)
+                    {
+                        this.umowaUniqueID = umowy.Selected.UniqueID;
+                        txtNrDecyzjiUmowy.Text = umowy.Selected.NrUmowy;
+                    }
                 }
             }
         }
@@ -371,10 +375,12 @@ namespace EwidencjaZamowienPublicznych
         {
             try
             {
-                DlgChooseCPV dlg = new DlgChooseCPV();
-                if (dlg.ShowDialog() == DialogResult.OK)
+                using (DlgChooseCPV dlg = new DlgChooseCPV())
                 {
-                    txtKodCPV.Text = dlg.SelectedCPV;
+                    if (dlg.ShowDialog() == DialogResult.OK)
+                    {
+                        txtKodCPV.Text = dlg.SelectedCPV;
+                    }
                 }
             }
             catch (Exception ex)

@@ -314,7 +314,9 @@ namespace EwidencjaZamowienPublicznych
 
             Postepowanie.NrSprawy = txtNrSprawy.Text;
             Postepowanie.NazwaZadania = txtNazwaZadania.Text;
-            Postepowanie.DataRozstrzygnieciaPostepowania = dtDataRozstrzygnieciaPostepowania.Value;
+            // The decision date, like the request date below, is saved only while its checkbox is
+            // checked.
+            Postepowanie.DataRozstrzygnieciaPostepowania = dtDataRozstrzygnieciaPostepowania.Checked ? dtDataRozstrzygnieciaPostepowania.Value : (DateTime?)null;
             Postepowanie.DataSkladaniaOfert = dtDataSkladaniaOfert.Value;
 
             if (dtDataSkladaniaWnioskow.Checked)
@@ -1001,12 +1003,11 @@ namespace EwidencjaZamowienPublicznych
         }
 
         /// <summary>
-        /// Unlike cboWartoscZadaniaVAT_Leave, only the VAT amount is refreshed here; brutto is not
-        /// recomputed.
+        /// As cboWartoscZadaniaVAT_Leave: a rate typed in refreshes the VAT amount and brutto.
         /// </summary>
         private void cboWartoscRozstrzygnieciaVAT_Leave(object sender, EventArgs e)
         {
-            recalculateVATValueWartoscRozstrzygniecia();
+            cboWartoscRozstrzygnieciaVAT_SelectedIndexChanged(sender, e);
         }
 
         /// <summary>

@@ -234,10 +234,10 @@ namespace EwidencjaZamowienPublicznych
                     frmUmowy = new FrmUmowy();                    
 					frmUmowy.Init(this,false,null);
 					frmUmowy.Activated += new EventHandler(Form1_MdiChildActivate);
+					frmUmowy.FormClosing += new FormClosingEventHandler(frmUmowy_FormClosing);
                 }
 
                 frmUmowy.MdiParent = this;
-                frmUmowy.FormClosing += new FormClosingEventHandler(frmUmowy_FormClosing);
                 frmUmowy.Activate();
                 frmUmowy.Show();
             }
@@ -334,14 +334,16 @@ namespace EwidencjaZamowienPublicznych
         {
             // Data is saved under the current settings before the dialog opens. It is reloaded
             // only on OK, because new settings such as the working directory decide where loadData
-            // reads from.
-            saveData();
+            // reads from, and only after a save that went through, so a refused save keeps the
+            // unsaved lists.
+            bool saved = saveData();
             
 			var dlg = new DlgSettings();
 			if (dlg.ShowDialog() == DialogResult.OK)
 			{
 				readSettings();
-				loadData();
+				if (saved)
+					loadData();
 			}        
         }
 
@@ -425,10 +427,10 @@ namespace EwidencjaZamowienPublicznych
                     frmPostepowania = new FrmPostepowania();                    
 					frmPostepowania.Init(this,false,null);
 					frmPostepowania.Activated += new EventHandler(Form1_MdiChildActivate);
+					frmPostepowania.FormClosing += new FormClosingEventHandler(frmPostepowania_FormClosing);
                 }
 
                 frmPostepowania.MdiParent = this;
-                frmPostepowania.FormClosing += new FormClosingEventHandler(frmPostepowania_FormClosing);
                 frmPostepowania.Activate();
                 frmPostepowania.Show();
             }
@@ -459,8 +461,9 @@ namespace EwidencjaZamowienPublicznych
 				var exe = Path.Combine(location,"EZPImport.exe");
 				Process.Start(exe);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				ExceptionDialog.ShowMe(ex);
 			}
 		
         }
@@ -484,10 +487,10 @@ namespace EwidencjaZamowienPublicznych
                     frmWykonawcy = new FrmWykonawcy();
                     frmWykonawcy.Init(this,false,null);
                     frmWykonawcy.Activated += new EventHandler(Form1_MdiChildActivate);
+                    frmWykonawcy.FormClosing += new FormClosingEventHandler(frmWykonawcy_FormClosing);
                 }
 
                 frmWykonawcy.MdiParent = this;
-                frmWykonawcy.FormClosing += new FormClosingEventHandler(frmWykonawcy_FormClosing);
                 frmWykonawcy.Activate();
                 frmWykonawcy.Show();
             }
@@ -517,10 +520,10 @@ namespace EwidencjaZamowienPublicznych
                     frmFaktury = new FrmFaktury();
                     frmFaktury.Init(this);
                     frmFaktury.Activated += new EventHandler(Form1_MdiChildActivate);
+                    frmFaktury.FormClosing += new FormClosingEventHandler(frmFaktury_FormClosing);
                 }
 
                 frmFaktury.MdiParent = this;
-                frmFaktury.FormClosing += new FormClosingEventHandler(frmFaktury_FormClosing);
                 frmFaktury.Activate();
                 frmFaktury.Show();
             }
@@ -540,10 +543,10 @@ namespace EwidencjaZamowienPublicznych
                     frmRaporty = new FrmRaporty();
                     frmRaporty.Init(this);
                     frmRaporty.Activated += new EventHandler(Form1_MdiChildActivate);
+                    frmRaporty.FormClosing += new FormClosingEventHandler(frmRaporty_FormClosing);
                 }
 
                 frmRaporty.MdiParent = this;
-                frmRaporty.FormClosing += new FormClosingEventHandler(frmRaporty_FormClosing);
                 frmRaporty.Activate();
                 frmRaporty.Show();
             }
@@ -586,10 +589,11 @@ namespace EwidencjaZamowienPublicznych
 private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 		{
             // Settings and data are stored and then reloaded, so the dialog works from the stored
-            // state. loadData replaces the collection objects that the properties return.
+            // state. loadData replaces the collection objects that the properties return; after a
+            // refused save the unsaved lists are kept and used instead.
             saveSettings();
-            saveData();
-            loadData();
+            if (saveData())
+                loadData();
             var dlg = new DlgSprawozdanieRoczne();
 			dlg.Init(this);
             dlg.ShowDialog();
@@ -681,10 +685,10 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 					frmPlanZamowien = new FrmZamowienia();
 					frmPlanZamowien.Init(this,false);
 					frmPlanZamowien.Activated += new EventHandler(Form1_MdiChildActivate);
+					frmPlanZamowien.FormClosing += new FormClosingEventHandler(frmPlanZamowien_FormClosing);
 				}
 
 				frmPlanZamowien.MdiParent = this;
-				frmPlanZamowien.FormClosing += new FormClosingEventHandler(frmPlanZamowien_FormClosing);
 				frmPlanZamowien.Activate();
 				frmPlanZamowien.Show();
 			}
@@ -709,9 +713,10 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 
 		private void tbtnGenerowaniePlanuZamierzen_Click(object sender, EventArgs e)
 		{
-			// Reloads after saving so the dialog reads the collections as stored.
-			saveData();
-			loadData();
+			// Reloads after saving so the dialog reads the collections as stored; a refused save
+			// keeps the unsaved ones.
+			if (saveData())
+				loadData();
 			var dlg = new DlgPlanZamierzen();
 			dlg.Init(this);
 			dlg.ShowDialog();

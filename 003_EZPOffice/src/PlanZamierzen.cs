@@ -11,7 +11,6 @@ namespace EZPOffice
         public void OpenDocument()
         {
             oWord = new Microsoft.Office.Interop.Word.ApplicationClass();
-            oWordDoc = new Microsoft.Office.Interop.Word.DocumentClass();
             oWord.Visible = false;
 
             object fileName = planZamierzenTableTemplate;
@@ -125,6 +124,14 @@ namespace EZPOffice
 
         private void replace(string oldVal, string newVal)
         {
+            // Word takes at most 255 characters of replacement text, so a longer value goes in by
+            // parts, each one followed by the token that the next part replaces.
+            while (newVal != null && newVal.Length > 255)
+            {
+                this.replace(oldVal, newVal.Substring(0, 255 - oldVal.Length) + oldVal);
+                newVal = newVal.Substring(255 - oldVal.Length);
+            }
+
             var find = oWord.Selection.Find;
             find.ClearFormatting();
 

@@ -14,7 +14,6 @@ namespace EZPOffice
             // Each call starts a separate Word instance and overwrites the fields, so an earlier
             // instance is no longer referenced here.
             oWord = new Microsoft.Office.Interop.Word.ApplicationClass();
-            oWordDoc = new Microsoft.Office.Interop.Word.DocumentClass();
             oWord.Visible = false;
 
             object fileName = filePath;
@@ -35,7 +34,6 @@ namespace EZPOffice
         public void CreateDocumentAndPaste()
         {
             oWord = new Microsoft.Office.Interop.Word.ApplicationClass();
-            oWordDoc = new Microsoft.Office.Interop.Word.DocumentClass();
             oWord.Visible = false;
             oWordDoc = oWord.Documents.Add(ref oMissing, ref oMissing, ref oMissing, ref oMissing);
             oWordDoc.Activate();

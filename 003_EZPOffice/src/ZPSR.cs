@@ -28,7 +28,6 @@ namespace EZPOffice
         public void OpenDocument2015()
         {
             oWord = new Microsoft.Office.Interop.Word.Application();
-            oWordDoc = new Microsoft.Office.Interop.Word.Document();
 
             oWord.Visible = false;
             object docopen = zpSRFilePathTemplate;
@@ -244,7 +243,6 @@ namespace EZPOffice
             // Creates a new Word instance, and a second call opens another one. Only CloseDocument
             // quits Word, so every open must be followed by a close.
             oWord = new Microsoft.Office.Interop.Word.Application();
-            oWordDoc = new Microsoft.Office.Interop.Word.Document();
 
             oWord.Visible = false;
             object docopen = zpSRFilePathTemplate;

@@ -206,7 +206,21 @@ namespace Microsoft.Office.Interop.Word
 
     public class Replacement
     {
-        public string Text { get; set; }
+        private string text;
+
+        /// <summary>
+        /// As in Word, a replacement text holds at most 255 characters.
+        /// </summary>
+        public string Text
+        {
+            get { return text; }
+            set
+            {
+                if (value != null && value.Length > 255)
+                    throw new ArgumentException("String parameter too long.");
+                text = value;
+            }
+        }
 
         public void ClearFormatting()
         {

@@ -131,6 +131,37 @@ namespace EwidencjaZamowienPublicznych.Tests
             Assert.Equal(decimal.Parse(brutto), umowa.Brutto);
         }
 
+        /// <summary>
+        /// A rate typed into the settlement's rate combo gives, on leaving it, the VAT amount and
+        /// brutto.
+        /// </summary>
+        [Fact]
+        public void PostepowanieSettlementBruttoFollowsATypedRate()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                var p = new Postepowanie();
+                var dlg = new DlgPostepowanie { ParentMainForm = main, Postepowanie = p };
+                TestEnvironment.OnDialog<DlgPostepowanie>(d =>
+                {
+                    Field<TextBox>(d, "txtWartoscRozstrzygnieciaNetto").Text = "1000";
+                    Field<ComboBox>(d, "cboWartoscRozstrzygnieciaVAT").Text = "8";
+                    Call(d, "cboWartoscRozstrzygnieciaVAT_Leave");
+                    Field<Button>(d, "btnSave").PerformClick();
+                });
+                dlg.ShowDialog();
+                dlg.Dispose();
+                Assert.Equal(8m, p.WartoscRozstrzygnieciaVAT);
+                Assert.Equal(80m, p.WartoscRozstrzygnieciaVATValue);
+                Assert.Equal(1080m, p.WartoscRozstrzygnieciaBrutto);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
         [Fact]
         public void WykonawcaIsEditedInPlace()
         {

@@ -257,24 +257,6 @@ namespace EwidencjaZamowienPublicznych.Tests
             }
         }
 
-        /// <summary>
-        /// Closes the next message box (Mono shows it as a form of its own) from inside its loop.
-        /// </summary>
-        private static void CloseNextMessageBox()
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += delegate
-            {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-                if (box == null)
-                    return;
-                timer.Stop();
-                timer.Dispose();
-                box.Close();
-            };
-            timer.Start();
-        }
-
         #endregion
     }
 }

@@ -55,6 +55,9 @@ namespace EwidencjaZamowienPublicznych.Tests
                 var added = main.PostepowaniaCollection.Items.Single();
                 Assert.Equal(1, added.LP);
                 Assert.Equal("ZP/1/2016", added.NrSprawy);
+                // A new procedure is in progress, its decision date unchecked: no date is saved.
+                Assert.Equal(SettlementTypes.PostepowanieWToku, added.SposobRozstrzygniecia);
+                Assert.Null(added.DataRozstrzygnieciaPostepowania);
             }
             finally
             {
@@ -126,6 +129,39 @@ namespace EwidencjaZamowienPublicznych.Tests
                 var added = main.FakturaCollection.Items.Last();
                 Assert.Equal(10, added.LP);
                 Assert.Equal("FV/10/2016", added.NrFaktury);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// A continued order is saved with the contract chosen for it in FrmUmowy; a year left
+        /// empty saves no year.
+        /// </summary>
+        [Fact]
+        public void ContinuedZamowienieKeepsTheChosenContract()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                var umowa = new Umowa { LP = 1, NrUmowy = "U/7" };
+                main.UmowaCollection.Items.Add(umowa);
+                var added = new Zamowienie { LP = 1 };
+                using (var dlg = new DlgPlanZamowien { ParentMainForm = main, Zamowienie = added })
+                {
+                    dlg.Show();
+                    TestEnvironment.OnDialog<FrmUmowy>(f => Field<Button>(f, "btnWybierz").PerformClick());
+                    Call(dlg, "btnWybierzUmowe_Click");
+                    Field<ComboBox>(dlg, "cboZadanieZaplanowaneNaRok").Text = "";
+                    Call(dlg, "btnSave_Click");
+                }
+
+                Assert.False(added.NoweZamowienie);
+                Assert.Equal("U/7", added.NrDecyzjiUmowy);
+                Assert.Equal(umowa.UniqueID, added.UmowaUniqueID);
+                Assert.Null(added.ZadanieZaplanowaneNaRok);
             }
             finally
             {
@@ -268,6 +304,40 @@ namespace EwidencjaZamowienPublicznych.Tests
                 var saved = File.ReadAllText(Path.Combine(main.Settings.WorkingDirectory, "wykonawcy.fxml"));
                 Assert.Contains("Beta SA", saved);
                 Assert.DoesNotContain("Alfa", saved);
+            }
+            finally
+            {
+                main.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Ustawienia, Sprawozdanie roczne and Generowanie planu zamierzeń save and reload the
+        /// lists; when the demo limit refuses the save, the unsaved lists stay.
+        /// </summary>
+        [Fact]
+        public void ListsRefusedByTheDemoLimitAreNotReloaded()
+        {
+            var main = TestEnvironment.ShowMainForm();
+            try
+            {
+                main.WykonawcaCollection.Items.Add(new Wykonawca { LP = 1, Nazwa = "Alfa" });
+                main.WykonawcaCollection.Items.Add(new Wykonawca { LP = 2, Nazwa = "Beta" });
+
+                CloseNextMessageBox();
+                TestEnvironment.OnDialog<DlgSettings>(d => Field<Button>(d, "btnSave").PerformClick());
+                Call(main, "mnuSettings_Click");
+                Assert.Equal(2, main.WykonawcaCollection.Items.Count);
+
+                CloseNextMessageBox();
+                TestEnvironment.OnDialog<DlgSprawozdanieRoczne>(d => d.Close());
+                Call(main, "tbtnSprawozdanieRoczne_Click");
+                Assert.Equal(2, main.WykonawcaCollection.Items.Count);
+
+                CloseNextMessageBox();
+                TestEnvironment.OnDialog<DlgPlanZamierzen>(d => d.Close());
+                Call(main, "tbtnGenerowaniePlanuZamierzen_Click");
+                Assert.Equal(new[] { "Alfa", "Beta" }, main.WykonawcaCollection.Items.Select(w => w.Nazwa));
             }
             finally
             {

@@ -77,7 +77,25 @@ namespace EwidencjaZamowienPublicznych.Tests
             };
             timer.Start();
         }
-    
+
+        /// <summary>
+        /// Closes the next message box (Mono shows it as a form of its own) from inside its loop.
+        /// </summary>
+        public static void CloseNextMessageBox()
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
+                if (box == null)
+                    return;
+                timer.Stop();
+                timer.Dispose();
+                box.Close();
+            };
+            timer.Start();
+        }
+
         /// <summary>
         /// A private field of <paramref name="owner"/>, such as one of a window's controls.
         /// </summary>

@@ -147,9 +147,11 @@ namespace EwidencjaZamowienPublicznych.Tests
             try
             {
                 int year = DateTime.Today.Year + 1;
+                // Longer than the 255 characters that Word takes as one replacement.
+                string papier = "Dostawa papieru: " + string.Join(", ", Enumerable.Range(1, 30).Select(i => "ryza nr " + i));
                 main.ZamowieniaCollection.Items.Add(new Zamowienie { NazwaZadania = "Remont dachu", TypZamowienia = TaskTypes.RobotyBudowlane,
                     TrybPostepowania = ProcedureTypes.Nieograniczony, WartoscZadaniaBrutto = 500, DataWszczecia = new DateTime(year, 3, 10), ZadanieZaplanowaneNaRok = year });
-                main.ZamowieniaCollection.Items.Add(new Zamowienie { NazwaZadania = "Dostawa papieru", TypZamowienia = TaskTypes.Dostawy,
+                main.ZamowieniaCollection.Items.Add(new Zamowienie { NazwaZadania = papier, TypZamowienia = TaskTypes.Dostawy,
                     TrybPostepowania = ProcedureTypes.Ponizej30euro, WartoscZadaniaBrutto = 120, ZadanieZaplanowaneNaRok = year });
                 main.ZamowieniaCollection.Items.Add(new Zamowienie { NazwaZadania = "Inny rok", ZadanieZaplanowaneNaRok = year + 1 });
 
@@ -171,7 +173,7 @@ namespace EwidencjaZamowienPublicznych.Tests
                 Assert.Contains("Zamawiający: Gmina Testowa\nNumer sprawy: ZP.271.1", doc);
                 Assert.Contains("|Lp.|Nazwa zadania|Rodzaj zamówienia|Tryb postępowania|Planowana wartość zadania (zł brutto)|Planowany termin wszczęcia procedury|\n" +
                     "|1|Remont dachu|Roboty budowlane|przetarg nieograniczony|500,00|" + year + "-03|\n" +
-                    "|2|Dostawa papieru|Dostawy|poniżej 30.000 euro|120,00||\n\n", doc);
+                    "|2|" + papier + "|Dostawy|poniżej 30.000 euro|120,00||\n\n", doc);
                 Assert.Contains("Liczba zadań: 2\nŁączna planowana wartość (zł brutto): 620,00", doc);
                 Assert.DoesNotContain("Inny rok", doc);
                 Assert.DoesNotContain("%%", doc);

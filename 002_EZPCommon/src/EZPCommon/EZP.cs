@@ -43,38 +43,39 @@ namespace EZPCommon
             {
                 Microsoft.Win32.RegistryKey softwareRegKey = Microsoft.Win32.Registry.CurrentUser;
 
-                Microsoft.Win32.RegistryKey progRegKey =
-                    softwareRegKey.OpenSubKey(HKEY_PATH);
-
-                if (progRegKey != null)
+                using (Microsoft.Win32.RegistryKey progRegKey =
+                    softwareRegKey.OpenSubKey(HKEY_PATH))
                 {
-                    // Katalog na dane w Przetargi4 .. 
-                    subDirectory = (string)progRegKey.GetValue("WorkingPath");
+                    if (progRegKey != null)
+                    {
+                        // Katalog na dane w Przetargi4 .. 
+                        subDirectory = (string)progRegKey.GetValue("WorkingPath");
 
-                    var value2 = progRegKey.GetValue("EwidencjaWorkingPath");
-                    if (value2 != null)
-                        settings.WorkingDirectory = value2.ToString();
+                        var value2 = progRegKey.GetValue("EwidencjaWorkingPath");
+                        if (value2 != null)
+                            settings.WorkingDirectory = value2.ToString();
 
-                    value2 = progRegKey.GetValue("EURO");
+                        value2 = progRegKey.GetValue("EURO");
 
-                    // Convert.ToInt32 throws on non-numeric data. The catch then stops reading the
-                    // rest of the values.
-                    if (value2 != null)
-                        settings.EURO = Convert.ToInt32(value2);
+                        // Convert.ToInt32 throws on non-numeric data. The catch then stops reading the
+                        // rest of the values.
+                        if (value2 != null)
+                            settings.EURO = Convert.ToInt32(value2);
 
-                    value2 = progRegKey.GetValue("ProgiUnijne134");
+                        value2 = progRegKey.GetValue("ProgiUnijne134");
 
-                    if (value2 != null)
-                        settings.ProgiUnijne134 = Convert.ToBoolean(value2);
+                        if (value2 != null)
+                            settings.ProgiUnijne134 = Convert.ToBoolean(value2);
 
-                    value2 = progRegKey.GetValue("ZamSektorowe");
+                        value2 = progRegKey.GetValue("ZamSektorowe");
 
-                    if (value2 != null)
-                        settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego = value2.ToString();
+                        if (value2 != null)
+                            settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego = value2.ToString();
 
-                    value2 = progRegKey.GetValue("exportPath");
-                    if (value2 != null)
-                        settings.TemporaryDirectory = value2.ToString();
+                        value2 = progRegKey.GetValue("exportPath");
+                        if (value2 != null)
+                            settings.TemporaryDirectory = value2.ToString();
+                    }
                 }
 
             }
@@ -119,21 +120,24 @@ namespace EZPCommon
                 if (progRegKey == null)
                     throw new Exception(@"Nie można zapisać danych w rejestrze: SOFTWARE\Forum\Przetargi4");
 
-                // SetValue throws on a null value. In that case the catch below shows the error
-                // and the later values are not written.
-                progRegKey.SetValue("EwidencjaWorkingPath", settings.WorkingDirectory);
+                using (progRegKey)
+                {
+                    // SetValue throws on a null value. In that case the catch below shows the error
+                    // and the later values are not written.
+                    progRegKey.SetValue("EwidencjaWorkingPath", settings.WorkingDirectory);
 
-                // EURO is written only when positive, so a stored positive rate is never cleared
-                // by zero.
-                if (settings.EURO > 0)
-                    progRegKey.SetValue("EURO", settings.EURO);
+                    // EURO is written only when positive, so a stored positive rate is never cleared
+                    // by zero.
+                    if (settings.EURO > 0)
+                        progRegKey.SetValue("EURO", settings.EURO);
 
-                progRegKey.SetValue("ProgiUnijne134", settings.ProgiUnijne134);
-                if (settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego != null)
-                    progRegKey.SetValue("ZamSektorowe", settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego);
+                    progRegKey.SetValue("ProgiUnijne134", settings.ProgiUnijne134);
+                    if (settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego != null)
+                        progRegKey.SetValue("ZamSektorowe", settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego);
 
-                if (settings.TemporaryDirectory != null)
-                    progRegKey.SetValue("exportPath", settings.TemporaryDirectory);
+                    if (settings.TemporaryDirectory != null)
+                        progRegKey.SetValue("exportPath", settings.TemporaryDirectory);
+                }
             }
             catch (Exception e)
             {
