@@ -53,7 +53,7 @@ namespace EZPOffice
 
 
             //tabela 2
-            for (int i = 0; i < 33; i++)
+            for (int i = 0; i < DataDTO.MAXTable2; i++)
             {
                 // A row whose value and count are both zero is blanked in both cells rather than
                 // showing "0,00" and "0"; a row with either one non-zero shows both.
@@ -74,7 +74,7 @@ namespace EZPOffice
             decimal wartoscSumZbiorcze = 0;
             // Rows from index 2 up feed the count and value totals; indices 0 and 1 are shown in
             // the table but kept out of these sums.
-            for (int i = 2; i < 33; i++)
+            for (int i = 2; i < DataDTO.MAXTable2; i++)
             {
                 liczbaSum += dto.LiczbaTable2[i];
                 wartoscSum += dto.WartoscTable2[i];
@@ -89,7 +89,7 @@ namespace EZPOffice
             replace("%%t2_ws2%%", wartoscSumZbiorcze);
 
             // tabela 3 
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < DataDTO.MAXTable3; i++)
             {
                 replace("%%t3_r" + i.ToString() + "%%", FormatMoneyCoalesce(dto.T3_Roboty[i], string.Empty));
                 replace("%%t3_d" + i.ToString() + "%%", FormatMoneyCoalesce(dto.T3_Dostawy[i], string.Empty));
@@ -157,7 +157,7 @@ namespace EZPOffice
             }
 
             //tabela 5
-            int table5 = 9;
+            int tableNumber = 9;
             // Every deal type gets its table processed even when DictT5 has no entry for it, so
             // the table count in the template must match the number of DealTypes values.
             foreach (DealTypes dealtype in Enum.GetValues(typeof(DealTypes)))
@@ -172,9 +172,9 @@ namespace EZPOffice
                         // The new row goes in before the second-to-last row, so the template must
                         // end each per-type table with a placeholder row followed by a total row;
                         // new rows keep landing above the placeholder in insertion order.
-                        int rowCount = oWordDoc.Tables[table5].Rows.Count;
-                        object beforeZpSRTabela5Row = oWordDoc.Tables[table5].Rows[rowCount - 1];
-                        var row = (oWordDoc.Tables[table5].Rows.Add(ref beforeZpSRTabela5Row));
+                        int rowCount = oWordDoc.Tables[tableNumber].Rows.Count;
+                        object beforeZpSRTabela5Row = oWordDoc.Tables[tableNumber].Rows[rowCount - 1];
+                        var row = (oWordDoc.Tables[tableNumber].Rows.Add(ref beforeZpSRTabela5Row));
                         row.Cells[1].Range.Text = (rowNumber).ToString();
                         row.Cells[2].Range.Text = postepowanie.NrOgloszeniaOUdzieleniuZamowienia;
                         row.Cells[3].Range.Text = postepowanie.TypZamowieniaStr;
@@ -200,30 +200,30 @@ namespace EZPOffice
                 // After the loop the last row is the total row and the row above it is the
                 // template placeholder; the sum is written before the placeholder is deleted,
                 // because deleting first would shift the row count.
-                int rowCount2 = oWordDoc.Tables[table5].Rows.Count;
-                var whichRow = oWordDoc.Tables[table5].Rows[rowCount2];
+                int rowCount2 = oWordDoc.Tables[tableNumber].Rows.Count;
+                var whichRow = oWordDoc.Tables[tableNumber].Rows[rowCount2];
                 whichRow.Cells[2].Range.Text = FormatMoney(sumWartoscTyp);
                 // The placeholder row is removed even when the type had no procedures, so a table
                 // with no data keeps only its header and total row.
-                oWordDoc.Tables[table5].Rows[rowCount2 - 1].Delete();
+                oWordDoc.Tables[tableNumber].Rows[rowCount2 - 1].Delete();
                 // Each value of DealTypes uses its own consecutive table, starting at table 9
                 // here, in the order Enum.GetValues returns, which is ascending by underlying
                 // value. Adding or reordering enum members changes which table each type fills.
-                table5++;
+                tableNumber++;
             }
 
             // tabela 6
-            table5++;
+            tableNumber++;
             int rowNumber2 = 1;
             foreach (Postepowanie postepowanie in dto.PostepowaniaTable6)
             {
                 // Here rows are added before the last row, so the template's final row is a
                 // placeholder with no total row below it, and that placeholder is deleted after
                 // the loop.
-                int rowCount = oWordDoc.Tables[table5].Rows.Count;
-                var whichRow = oWordDoc.Tables[table5].Rows[rowCount];
+                int rowCount = oWordDoc.Tables[tableNumber].Rows.Count;
+                var whichRow = oWordDoc.Tables[tableNumber].Rows[rowCount];
                 object beforeZpSRTabela5Row = whichRow;
-                var row = oWordDoc.Tables[table5].Rows.Add(ref beforeZpSRTabela5Row);
+                var row = oWordDoc.Tables[tableNumber].Rows.Add(ref beforeZpSRTabela5Row);
 
                 row.Cells[1].Range.Text = (rowNumber2).ToString();
                 row.Cells[2].Range.Text = postepowanie.NrOgloszeniaOUdzieleniuZamowienia;
@@ -232,8 +232,8 @@ namespace EZPOffice
                 row.Cells[4].Range.Text = FormatMoney(sumPostepowania);
                 rowNumber2++;
             }
-            int rowCount3 = oWordDoc.Tables[table5].Rows.Count;
-            oWordDoc.Tables[table5].Rows[rowCount3].Delete();
+            int rowCount3 = oWordDoc.Tables[tableNumber].Rows.Count;
+            oWordDoc.Tables[tableNumber].Rows[rowCount3].Delete();
 
             oWord.Visible = true;
         }
@@ -270,7 +270,7 @@ namespace EZPOffice
             replace("%%EmailZamawiajacego%%", dto.EmailZamawiajacego);
 
             // tabela 3 
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < DataDTO.MAXTable3; i++)
             {
                 replace("%%t3_r" + i.ToString() + "%%", FormatMoneyCoalesce(dto.T3_Roboty[i], string.Empty));
                 replace("%%t3_d" + i.ToString() + "%%", FormatMoneyCoalesce(dto.T3_Dostawy[i], string.Empty));
@@ -392,7 +392,7 @@ namespace EZPOffice
             }
 
             // tabela 5
-            int table5 = 6;
+            int tableNumber = 6;
             foreach (DealTypes dealtype in Enum.GetValues(typeof(DealTypes)))
             {
                 decimal sumWartoscTyp = 0;
@@ -402,9 +402,9 @@ namespace EZPOffice
 
                     foreach (var postepowanie in items)
                     {
-                        int rowCount = oWordDoc.Tables[table5].Rows.Count;
-                        object beforeZpSRTabela5Row = oWordDoc.Tables[table5].Rows[rowCount - 1];
-                        var row = (oWordDoc.Tables[table5].Rows.Add(ref beforeZpSRTabela5Row));
+                        int rowCount = oWordDoc.Tables[tableNumber].Rows.Count;
+                        object beforeZpSRTabela5Row = oWordDoc.Tables[tableNumber].Rows[rowCount - 1];
+                        var row = (oWordDoc.Tables[tableNumber].Rows.Add(ref beforeZpSRTabela5Row));
                         row.Cells[1].Range.Text = (rowNumber).ToString();
                         row.Cells[2].Range.Text = postepowanie.NrOgloszeniaOUdzieleniuZamowienia;
                         row.Cells[3].Range.Text = postepowanie.TypZamowieniaStr;
@@ -452,11 +452,11 @@ namespace EZPOffice
 
                 }
 
-                int rowCount2 = oWordDoc.Tables[table5].Rows.Count;
+                int rowCount2 = oWordDoc.Tables[tableNumber].Rows.Count;
                 // Unlike the 2015 layout, no per-type total is written here; only the placeholder
                 // row above the last row is removed.
-                oWordDoc.Tables[table5].Rows[rowCount2 - 1].Delete();
-                table5++;
+                oWordDoc.Tables[tableNumber].Rows[rowCount2 - 1].Delete();
+                tableNumber++;
             }
 
 
@@ -464,7 +464,7 @@ namespace EZPOffice
             foreach (DealTypes dealtype in Enum.GetValues(typeof(DealTypes)))
             {
                 // space
-                table5++;
+                tableNumber++;
 
                 int rowNumber = 1;
                 foreach (Postepowanie postepowanie in dto.PostepowaniaTable6)
@@ -494,10 +494,10 @@ namespace EZPOffice
                         if (howMany >= 1)
                         {
 
-                            int rowCount = oWordDoc.Tables[table5].Rows.Count;
-                            var whichRow = oWordDoc.Tables[table5].Rows[rowCount];
+                            int rowCount = oWordDoc.Tables[tableNumber].Rows.Count;
+                            var whichRow = oWordDoc.Tables[tableNumber].Rows[rowCount];
                             object beforeZpSRTabela5Row = whichRow;
-                            var row = oWordDoc.Tables[table5].Rows.Add(ref beforeZpSRTabela5Row);
+                            var row = oWordDoc.Tables[tableNumber].Rows.Add(ref beforeZpSRTabela5Row);
 
                             row.Cells[1].Range.Text = (rowNumber).ToString();
                             row.Cells[2].Range.Text = postepowanie.NrOgloszeniaOUdzieleniuZamowienia;
@@ -520,18 +520,18 @@ namespace EZPOffice
                         }
                     }
                 }
-                int rowCount3 = oWordDoc.Tables[table5].Rows.Count;
+                int rowCount3 = oWordDoc.Tables[tableNumber].Rows.Count;
                 // Deletes the template's last placeholder row, which every inserted row was placed
                 // in front of.
-                oWordDoc.Tables[table5].Rows[rowCount3].Delete();
+                oWordDoc.Tables[tableNumber].Rows[rowCount3].Delete();
 
                 //even more space
-                table5++;
-                table5++;
+                tableNumber++;
+                tableNumber++;
             }
 
             //tabela 10
-            for (int i = 0; i < 64; i++)
+            for (int i = 0; i < DataDTO.MAXTable10; i++)
             {
                 // As in table 2, a row with zero value and zero count is blanked instead of
                 // showing zeros.
@@ -558,12 +558,12 @@ namespace EZPOffice
             {
                 wartoscSum123 += dto.WartoscTable10[i];
             }
-            for (int i = 4; i < 64; i++)
+            for (int i = 4; i < DataDTO.MAXTable10; i++)
             {
                 liczbaSum += dto.LiczbaTable10[i];
                 wartoscSum += dto.WartoscTable10[i];
             }
-            for (int i = 1; i < 64; i++)
+            for (int i = 1; i < DataDTO.MAXTable10; i++)
             {
                 wartoscSum2 += dto.WartoscTable10[i];
             }
@@ -583,8 +583,7 @@ namespace EZPOffice
         {
             // Money uses the Polish "N" format with two decimals, a space group separator and a
             // comma for decimals, so 1234.5 becomes "1 234,50".
-            var res = val.ToString(format: "N", provider: new CultureInfo("pl-PL"));
-            return res;
+            return val.ToString(format: "N", provider: new CultureInfo("pl-PL"));
         }
         /// <summary>
         /// Returns valIfNull for null; callers pass an empty string so missing values show as blank
@@ -594,15 +593,13 @@ namespace EZPOffice
         {
             if (val != null)
             {
-                var res = val.Value.ToString(format: "N", provider: new CultureInfo("pl-PL"));
-                return res;
+                return val.Value.ToString(format: "N", provider: new CultureInfo("pl-PL"));
             }
             return valIfNull;
         }
         private void replace(string oldVal, decimal newVal)
         {
-            var x = FormatMoney(newVal);
-            replace(oldVal, x);
+            replace(oldVal, FormatMoney(newVal));
         }
         private void replace(string oldVal, String newVal)
         {

@@ -90,8 +90,7 @@ namespace EwidencjaZamowienPublicznych {
                     return 0;
                 }
                 string rate = cboVAT.Text.Replace("%", "").Replace(",", ".").Trim();
-                Decimal d = Convert.ToDecimal(rate, System.Globalization.CultureInfo.InvariantCulture);
-                return d;
+                return Convert.ToDecimal(rate, System.Globalization.CultureInfo.InvariantCulture);
             } catch {
             }
             return null;
@@ -212,7 +211,6 @@ namespace EwidencjaZamowienPublicznych {
             Faktura.NrUmowy = txtNrUmowy.Text;
             Faktura.Wykonawca = txtWykonawca.Text;
             Faktura.VAT = getVATRate();
-            Faktura.Wykonawca = txtWykonawca.Text;
 
             Faktura.DataFaktury = null;
             // A hidden checkbox means a date existed at load, so a date is always saved for that
@@ -306,7 +304,7 @@ namespace EwidencjaZamowienPublicznych {
         /// invoice's rate as it is.
         /// </summary>
         private void recalculateSum() {
-            bool anysumoflist = false;
+            bool hasLines = false;
             decimal netto = 0;
             decimal vat = 0;
             decimal brutto = 0;
@@ -332,14 +330,14 @@ namespace EwidencjaZamowienPublicznych {
                             }
                        }
                     }
-                    anysumoflist = true;
+                    hasLines = true;
                 }
             }
             
             // While any real line exists, the net, VAT amount and rate fields are disabled, so
             // they cannot disagree with the summed lines.
-            txtNetto.Enabled = txtVAT.Enabled = cboVAT.Enabled = !anysumoflist;
-            if (anysumoflist) {
+            txtNetto.Enabled = txtVAT.Enabled = cboVAT.Enabled = !hasLines;
+            if (hasLines) {
                 txtNetto.Text = Common.FormatMoney(netto);
                 txtVAT.Text = Common.FormatMoney(vat);
                 txtBrutto.Text = Common.FormatMoney(brutto);

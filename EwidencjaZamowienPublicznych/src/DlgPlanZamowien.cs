@@ -311,17 +311,17 @@ namespace EwidencjaZamowienPublicznych
         /// </summary>
         private void txtWartoscSzacunkowaNettoPLN_Leave(object sender, EventArgs e)
         {
-            decimal? d = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscSzacunkowaNettoPLN.Text);
-            if (d.HasValue)
+            decimal? valuePLN = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscSzacunkowaNettoPLN.Text);
+            if (valuePLN.HasValue)
             {
-                txtWartoscSzacunkowaNettoPLN.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(d.Value);
+                txtWartoscSzacunkowaNettoPLN.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(valuePLN.Value);
                 // With a zero EURO setting, the PLN text is still formatted, but the EUR value and
                 // the band are not updated.
                 if (this.ParentMainForm.Settings.EURO != 0)
                 {
                     // Example: 430000 PLN with a EURO setting of 43000 gives 430000 * 10000 /
                     // 43000 = 100000.
-                    decimal euro = (d.Value * 10000)/(decimal)this.ParentMainForm.Settings.EURO;
+                    decimal euro = (valuePLN.Value * 10000)/this.ParentMainForm.Settings.EURO;
                     txtWartoscSzacunkowaNettoEURO.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(euro);
                     recalculateWartoscSzacunkowaProg();
                 }
@@ -338,10 +338,10 @@ namespace EwidencjaZamowienPublicznych
 
         private void txtWartoscSzacunkowaNettoEURO_Leave(object sender, EventArgs e)
         {
-            decimal? d = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscSzacunkowaNettoEURO.Text);
-            if (d.HasValue)
+            decimal? valueEURO = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscSzacunkowaNettoEURO.Text);
+            if (valueEURO.HasValue)
             {
-                txtWartoscSzacunkowaNettoEURO.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(d.Value);
+                txtWartoscSzacunkowaNettoEURO.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(valueEURO.Value);
             }
             else
             {
@@ -401,10 +401,10 @@ namespace EwidencjaZamowienPublicznych
 
         private void txtWartoscZadaniaBrutto_Leave(object sender, EventArgs e)
         {
-            decimal? d = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscZadaniaBrutto.Text);
-            if (d.HasValue)
+            decimal? valueBrutto = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscZadaniaBrutto.Text);
+            if (valueBrutto.HasValue)
             {
-                txtWartoscZadaniaBrutto.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(d.Value);
+                txtWartoscZadaniaBrutto.Text = EwidencjaZamowienPublicznych.Helper.Common.FormatMoney(valueBrutto.Value);
             }
         }
 
@@ -431,14 +431,14 @@ namespace EwidencjaZamowienPublicznych
                     taskType = (Enums.TaskTypes)cboTypZamowienia.SelectedValue;
                 }
 
-                decimal? d = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscSzacunkowaNettoEURO.Text);
-                if (!d.HasValue)
+                decimal? valueEURO = EwidencjaZamowienPublicznych.Helper.Common.GetDecimal(txtWartoscSzacunkowaNettoEURO.Text);
+                if (!valueEURO.HasValue)
                 {
                     return;
                 }
 
                 // EUR values below 30000 never need the threshold lookup.
-                if (d.Value < 30000)
+                if (valueEURO.Value < 30000)
                 {
                     txtWartoscSzacunkowaProg.Text = "poniżej 30.000";
                     return;
@@ -453,7 +453,7 @@ namespace EwidencjaZamowienPublicznych
                     return;
                 }
 
-                if (d.Value < progUE.Value)
+                if (valueEURO.Value < progUE.Value)
                 {
                     txtWartoscSzacunkowaProg.Text = "od 30.000 do progów UE";
                     return;
@@ -462,13 +462,13 @@ namespace EwidencjaZamowienPublicznych
                 // At or above the EU threshold: construction works stay in this band below
                 // 20000000, and other types stay in it below 10000000. Example: works at 15000000
                 // fall here, while supplies at 15000000 fall into the next band.
-                if ((taskType == Enums.TaskTypes.RobotyBudowlane && (d.Value < 20000000)) || ((d.Value < 10000000)))
+                if ((taskType == Enums.TaskTypes.RobotyBudowlane && (valueEURO.Value < 20000000)) || ((valueEURO.Value < 10000000)))
                 {
                     txtWartoscSzacunkowaProg.Text = "powyżej progów UE do najwyższych progów";
                     return;
                 }
 
-                if ((taskType == Enums.TaskTypes.RobotyBudowlane && (d.Value >= 20000000)) || ((d.Value >= 10000000)))
+                if ((taskType == Enums.TaskTypes.RobotyBudowlane && (valueEURO.Value >= 20000000)) || ((valueEURO.Value >= 10000000)))
                 {
                     txtWartoscSzacunkowaProg.Text = "powyżej najwyższych wartości";
                     return;

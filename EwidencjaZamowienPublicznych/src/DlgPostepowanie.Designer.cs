@@ -1524,7 +1524,6 @@ namespace EwidencjaZamowienPublicznych
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.DataGridView dgAssignedUmowy;
-        private System.Windows.Forms.DataGridViewCheckBoxColumn Column1;
         private System.Windows.Forms.BindingSource umowaCollectionBindingSource;
         private System.Windows.Forms.ComboBox cboPodstawaPrawna;
         private System.Windows.Forms.ToolTip toolTip1;
@@ -1572,7 +1571,6 @@ namespace EwidencjaZamowienPublicznych
         private System.Windows.Forms.BindingSource bindingSource1;
         private System.Windows.Forms.BindingSource kryteriaBindingSource;
         private System.Windows.Forms.BindingSource wartosciKryteriumDlaWykonawcyBindingSource;
-        private System.Windows.Forms.DataGridViewTextBoxColumn kryteriumDataGridViewTextBoxColumn;
         private System.Windows.Forms.Label lblWybranyWykonawca;
         private System.Windows.Forms.Label label33;
         private System.Windows.Forms.Button btnWartoscKryteriaWykonawcy;

@@ -599,8 +599,7 @@ namespace EwidencjaZamowienPublicznych
                 }
 
                 var ratestr = cboWartoscZadaniaVAT.Text.Replace("%", "").Replace(",", ".").Trim();
-                var rate = Convert.ToDecimal(ratestr, System.Globalization.CultureInfo.InvariantCulture);
-                return rate;
+                return Convert.ToDecimal(ratestr, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -691,7 +690,7 @@ namespace EwidencjaZamowienPublicznych
                 cboPodstawaPrawna.Text = string.Empty;
                 cboPodstawaPrawna.Enabled = false;
 
-                var procedureType = new Enums.ProcedureTypes?(Enums.ProcedureTypes.Ponizej30euro);
+                Enums.ProcedureTypes? procedureType = Enums.ProcedureTypes.Ponizej30euro;
 
                 if (cboTrybPostepowania.SelectedValue != null)
                 {
@@ -1023,8 +1022,7 @@ namespace EwidencjaZamowienPublicznych
                 }
 
                 var ratestr = cboWartoscRozstrzygnieciaVAT.Text.Replace("%", "").Replace(",", ".").Trim();
-                var rate = Convert.ToDecimal(ratestr, System.Globalization.CultureInfo.InvariantCulture);
-                return rate;
+                return Convert.ToDecimal(ratestr, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -1131,8 +1129,8 @@ namespace EwidencjaZamowienPublicznych
             var form = new DlgKryteriaAdd();
 
             // Passes the sum of the weights already assigned; for example, 60 and 20 give 80.
-            decimal wagaPozostala = Postepowanie.Kryteria.Items.Sum(k => k.Waga);
-            form.InitForAdd(Postepowanie.Kryteria.Items, wagaPozostala);
+            decimal wagaPozostalych = Postepowanie.Kryteria.Items.Sum(k => k.Waga);
+            form.InitForAdd(Postepowanie.Kryteria.Items, wagaPozostalych);
             if (form.ShowDialog() == DialogResult.OK)
             {                
                 Postepowanie.Kryteria.Items.Add(form.SelectedData);
@@ -1216,9 +1214,9 @@ namespace EwidencjaZamowienPublicznych
                 // Sum of the other criteria's weights; for example, 60, 20 and 20 while editing
                 // one of the 20s gives 80. The exclusion is by name and case-sensitive, so every
                 // criterion with the edited name is left out.
-                decimal wagaPozostala = Postepowanie.Kryteria.Items.Where(k => string.Compare(k.Nazwa, kryterium.Nazwa) != 0).Sum(k => k.Waga);
+                decimal wagaPozostalych = Postepowanie.Kryteria.Items.Where(k => string.Compare(k.Nazwa, kryterium.Nazwa) != 0).Sum(k => k.Waga);
                 var form = new DlgKryteriaAdd();
-                form.InitForEdit(kryterium, wagaPozostala);
+                form.InitForEdit(kryterium, wagaPozostalych);
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     // rowIdx addresses Items directly, which holds only while the grid shows the

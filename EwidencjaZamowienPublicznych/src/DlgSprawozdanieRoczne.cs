@@ -41,17 +41,17 @@ namespace EwidencjaZamowienPublicznych
 
                 // Defaults to last year but never earlier than 2015: in 2015 it shows 2015, and in
                 // 2020 it shows 2019.
-                int index = DateTime.Today.Year - 1;
-                if (index < 2015)
+                int defaultYear = DateTime.Today.Year - 1;
+                if (defaultYear < 2015)
                 {
-                    index = 2015;
+                    defaultYear = 2015;
                 }
-                cboYear.Text = index.ToString();
+                cboYear.Text = defaultYear.ToString();
 
                 ec = 1;
                 // MainPath is required. Without it the exception skips the rest of loading, so the
                 // help, template and link paths stay null.
-                object value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "MainPath", null);
+                object value = Registry.GetValue(MainForm.RootKey, "MainPath", null);
                 if (value == null)
                 {
                     throw new Exception(@"Błąd wczytywania danych z rejestru:HKEY_CURRENT_USER\Software\Forum\Przetargi4-MainPath");
@@ -62,7 +62,7 @@ namespace EwidencjaZamowienPublicznych
                 // ProgiUnijne134 is optional and defaults to true. Convert.ToBoolean accepts only
                 // "True" or "False" in any letter case; other text throws and skips the rest of
                 // loading.
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "ProgiUnijne134", null);
+                value = Registry.GetValue(MainForm.RootKey, "ProgiUnijne134", null);
                 if (value != null)
                 {
                     progiUnijne = Convert.ToBoolean(value.ToString());
@@ -155,7 +155,7 @@ namespace EwidencjaZamowienPublicznych
             bool showInfo = true;
             try
             {
-                object value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "showInfo2016", null);
+                object value = Registry.GetValue(MainForm.RootKey, "showInfo2016", null);
                 if (value != null)
                 {
                     showInfo = Convert.ToBoolean(value.ToString());
@@ -174,7 +174,7 @@ namespace EwidencjaZamowienPublicznych
 
                 try
                 {
-                    Registry.SetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "showInfo2016", showInfo.ToString());
+                    Registry.SetValue(MainForm.RootKey, "showInfo2016", showInfo.ToString());
                 }
                 catch (Exception) {}
             }
@@ -195,33 +195,33 @@ namespace EwidencjaZamowienPublicznych
                 ec = 2;
                 // Each zamawiajacy value is optional. A missing one leaves that DTO field at its
                 // default.
-                object value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy1", null);
+                object value = Registry.GetValue(MainForm.RootKey, "zamawiajacy1", null);
                 ec = 3;
                 if (value != null)
                 {
                     dto.NazwaZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy2", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy2", null);
                 if (value != null)
                 {
                     dto.UlicaZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy3", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy3", null);
                 if (value != null)
                 {
                     dto.KodZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy4", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy4", null);
                 if (value != null)
                 {
                     dto.MiejscowoscZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy5", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy5", null);
                 if (value != null)
                 {
                     dto.TelZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy6", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy6", null);
                 if (value != null)
                 {
                     dto.EmailZamawiajacego = value.ToString();
@@ -317,7 +317,7 @@ namespace EwidencjaZamowienPublicznych
                                 // With EURO 40000, Netto 100 gives 25 and is kept, while Netto
                                 // 120000 gives exactly 30000 and is not. A zero EURO throws
                                 // DivideByZeroException, which is reported below with ec 11.
-                                decimal a = f.Netto.Value * 10000 / (decimal)parentMainForm.Settings.EURO;
+                                decimal a = f.Netto.Value * 10000 / parentMainForm.Settings.EURO;
                                 return a < 30000;
                             }}
                         return false;
@@ -348,7 +348,7 @@ namespace EwidencjaZamowienPublicznych
                         // Only the second '|' field is compared, exactly, and only against
                         // WylaczoneSpodUstawy proceedings. A non-blank line without '|' throws
                         // here and ends generation with ec 15.
-                        string tmp = tab[1];//bez '[]';zawiera podstawę prawną postępowania
+                        string podstawaPrawnaPostepowania = tab[1];//bez '[]';zawiera podstawę prawną postępowania
 
                         ec = 16;
                         filteredPostepowaniaUniqueIDs = postepowaniaAll.Where(
@@ -358,7 +358,7 @@ namespace EwidencjaZamowienPublicznych
                             {
                                 if (p.TrybPostepowania.Value == Enums.ProcedureTypes.WylaczoneSpodUstawy)
                                 {
-                                    return p.PodstawaPrawna == tmp;
+                                    return p.PodstawaPrawna == podstawaPrawnaPostepowania;
                                 }
                             }
                             return false;
@@ -406,9 +406,9 @@ namespace EwidencjaZamowienPublicznych
                 ec = 21;
                 postepowaniaAll = parentMainForm.PostepowaniaCollection.Items.ToList();
                 ec = 22;
-                // postepowaniaPowyzejProgiUe is lazy and runs again each time it is filtered
+                // postepowaniaWybrane is lazy and runs again each time it is filtered
                 // below, over the list it was built from.
-                IEnumerable<Postepowanie> postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                IEnumerable<Postepowanie> postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         if (p.WartoscSzacunkowaProg == "od 30.000 do progów UE")
@@ -421,7 +421,7 @@ namespace EwidencjaZamowienPublicznych
                         return false;
                     });
                 ec = 23;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.RobotyBudowlane;
@@ -434,7 +434,7 @@ namespace EwidencjaZamowienPublicznych
                     }).ToList();
 
                 ec = 24;
-                // roboty, inne and wspolne hold the net totals of Rok contracts from Dostawy
+                // roboty, dostawy and uslugi hold the net totals of Rok contracts from Sektorowe
                 // proceedings in the 30,000-to-EU band. They are split by TypZamowienia into
                 // RobotyBudowlane, Dostawy and Uslugi, in that order. A proceeding with no
                 // TypZamowienia falls in none of them.
@@ -453,7 +453,7 @@ namespace EwidencjaZamowienPublicznych
                     });
 
                 ec = 25;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Dostawy;
@@ -465,7 +465,7 @@ namespace EwidencjaZamowienPublicznych
 
                     }).ToList();
 
-                decimal inne = umowaRealized.Where(
+                decimal dostawy = umowaRealized.Where(
                    delegate(Umowa u)
                    {
                        if (filteredPostepowaniaUniqueIDs.Contains(u.PostepowanieUniqueID))
@@ -480,7 +480,7 @@ namespace EwidencjaZamowienPublicznych
                    });
 
                 ec = 26;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Uslugi;
@@ -493,7 +493,7 @@ namespace EwidencjaZamowienPublicznych
                     }).ToList();
 
                 ec = 27;
-                decimal wspolne = umowaRealized.Where(delegate(Umowa u)
+                decimal uslugi = umowaRealized.Where(delegate(Umowa u)
                 {
                     if (filteredPostepowaniaUniqueIDs.Contains(u.PostepowanieUniqueID))
                     {
@@ -521,13 +521,13 @@ namespace EwidencjaZamowienPublicznych
                         {
                             dto.T3_Roboty[i] = roboty;
                         }
-                        if (inne != 0)
+                        if (dostawy != 0)
                         {
-                            dto.T3_Dostawy[i] = inne;
+                            dto.T3_Dostawy[i] = dostawy;
                         }
-                        if (wspolne != 0)
+                        if (uslugi != 0)
                         {
-                            dto.T3_Uslugi[i] = wspolne;
+                            dto.T3_Uslugi[i] = uslugi;
                         }
                     }
                 }
@@ -539,13 +539,13 @@ namespace EwidencjaZamowienPublicznych
                 {
                     dto.T3_Roboty[dto.T3_Roboty.Length - 1] = roboty;
                 }
-                if (inne != 0)
+                if (dostawy != 0)
                 {
-                    dto.T3_Dostawy[dto.T3_Dostawy.Length - 1] = inne;
+                    dto.T3_Dostawy[dto.T3_Dostawy.Length - 1] = dostawy;
                 }
-                if (wspolne != 0)
+                if (uslugi != 0)
                 {
-                    dto.T3_Uslugi[dto.T3_Uslugi.Length - 1] = wspolne;
+                    dto.T3_Uslugi[dto.T3_Uslugi.Length - 1] = uslugi;
                 }
 
                 ec = 30;
@@ -554,7 +554,7 @@ namespace EwidencjaZamowienPublicznych
                 ec = 31;
                 // T4 takes Klasyczne proceedings in the 30,000-to-EU band. Sektorowe went to T3 above
                 // and Bezpieczenstwo go to T4B below.
-                postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         if (p.WartoscSzacunkowaProg == "od 30.000 do progów UE")
@@ -654,7 +654,7 @@ namespace EwidencjaZamowienPublicznych
                         for (int index = 0; index < podstawaPrawna.Count; index++)
                         {
                             ec = 37;
-                            IEnumerable<Postepowanie> postepowania = postepowaniaPowyzejProgiUe.Where(
+                            IEnumerable<Postepowanie> postepowania = postepowaniaWybrane.Where(
                                 delegate(Postepowanie p)
                                 {
                                     if (p.TrybPostepowania != null)
@@ -750,8 +750,8 @@ namespace EwidencjaZamowienPublicznych
                 postepowaniaAll = parentMainForm.PostepowaniaCollection.Items.ToList();
 
                 ec = 31;
-                // T4B takes Uslugi proceedings in the 30,000-to-EU band.
-                postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                // T4B takes Bezpieczenstwo proceedings in the 30,000-to-EU band.
+                postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         if (p.WartoscSzacunkowaProg == "od 30.000 do progów UE")
@@ -838,7 +838,7 @@ namespace EwidencjaZamowienPublicznych
                             for (int index = 0; index < podstawaPrawna.Count; index++)
                             {
                                 ec = 37;
-                                IEnumerable<Postepowanie> postepowania = postepowaniaPowyzejProgiUe.Where(
+                                IEnumerable<Postepowanie> postepowania = postepowaniaWybrane.Where(
                                     delegate(Postepowanie p)
                                     {
                                         if (p.TrybPostepowania != null)
@@ -905,9 +905,9 @@ namespace EwidencjaZamowienPublicznych
                                 // Distinct proceedings with at least one Rok contract that has
                                 // Netto. Three contracts from one proceeding count once.
                                 int liczba = umowa.Select(
-                                    delegate(Umowa p)
+                                    delegate(Umowa u)
                                     {
-                                        return p.PostepowanieUniqueID;
+                                        return u.PostepowanieUniqueID;
                                     }).Distinct().Count();
                                 dto.SetT4BLiczba(procedureType, task, index, liczba);
 
@@ -996,7 +996,7 @@ namespace EwidencjaZamowienPublicznych
                 // T6 for 2016 takes every proceeding resolved in Rok, whatever its band and
                 // whether or not it has contracts. A proceeding with no resolution date is left
                 // out.
-                postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         if (p.DataRozstrzygnieciaPostepowania != null)
@@ -1007,7 +1007,7 @@ namespace EwidencjaZamowienPublicznych
                     });
 
                 ec = 153;
-                dto.SetT6(postepowaniaPowyzejProgiUe);
+                dto.SetT6(postepowaniaWybrane);
 
                 ec = 154;
                 EZPOffice.ZPSR zpsr = new EZPOffice.ZPSR();
@@ -1045,33 +1045,33 @@ namespace EwidencjaZamowienPublicznych
                 dto.Rok = Convert.ToInt32(cboYear.Text);
 
                 ec = 2;
-                object value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy1", null);
+                object value = Registry.GetValue(MainForm.RootKey, "zamawiajacy1", null);
                 ec = 3;
                 if (value != null)
                 {
                     dto.NazwaZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy2", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy2", null);
                 if(value != null)
                 {
                     dto.UlicaZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy3", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy3", null);
                 if (value != null)
                 {
                     dto.KodZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy4", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy4", null);
                 if (value != null)
                 {
                     dto.MiejscowoscZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy5", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy5", null);
                 if (value != null)
                 {
                     dto.TelZamawiajacego = value.ToString();
                 }
-                value = Registry.GetValue(@"HKEY_CURRENT_USER\Software\Forum\Przetargi4", "zamawiajacy6", null);
+                value = Registry.GetValue(MainForm.RootKey, "zamawiajacy6", null);
                 if (value != null)
                 {
                     dto.EmailZamawiajacego = value.ToString();
@@ -1152,7 +1152,7 @@ namespace EwidencjaZamowienPublicznych
                                 // Same test as in the 2016 report: Netto * 10000 / EURO must be
                                 // below 30000. With EURO 40000, Netto 100 gives 25 and is kept. A
                                 // zero EURO throws and ends generation with ec 11.
-                                decimal a = f.Netto.Value * 10000 / (decimal)parentMainForm.Settings.EURO;
+                                decimal a = f.Netto.Value * 10000 / parentMainForm.Settings.EURO;
                                 return a < 30000;
                             }}
                         return false;
@@ -1181,7 +1181,7 @@ namespace EwidencjaZamowienPublicznych
                         // A non-blank line without '|' throws here and is reported with ec 15. The
                         // field is matched exactly against WylaczoneSpodUstawy proceedings
                         // only.
-                        string tmp = tab[1];//bez '[]';zawiera podstawę prawną postępowania
+                        string podstawaPrawnaPostepowania = tab[1];//bez '[]';zawiera podstawę prawną postępowania
 
                         ec = 16;
                         filteredPostepowaniaUniqueIDs = postepowaniaAll.Where(
@@ -1191,7 +1191,7 @@ namespace EwidencjaZamowienPublicznych
                             {
                                 if (p.TrybPostepowania.Value == Enums.ProcedureTypes.WylaczoneSpodUstawy)
                                 {
-                                    return p.PodstawaPrawna == tmp;
+                                    return p.PodstawaPrawna == podstawaPrawnaPostepowania;
                                 }
                             }
                             return false;
@@ -1239,7 +1239,7 @@ namespace EwidencjaZamowienPublicznych
                 ec = 21;
                 postepowaniaAll = parentMainForm.PostepowaniaCollection.Items.ToList();
                 ec = 22;
-                IEnumerable<Postepowanie> postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                IEnumerable<Postepowanie> postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         if (p.WartoscSzacunkowaProg == "od 30.000 do progów UE")
@@ -1252,7 +1252,7 @@ namespace EwidencjaZamowienPublicznych
                         return false;
                     });
                 ec = 23;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.RobotyBudowlane;
@@ -1265,7 +1265,7 @@ namespace EwidencjaZamowienPublicznych
                     }).ToList();
 
                 ec = 24;
-                // As in the 2016 report, roboty, inne and wspolne are the Dostawy totals in the
+                // As in the 2016 report, roboty, dostawy and uslugi are the Sektorowe totals in the
                 // 30,000-to-EU band, split by TypZamowienia into RobotyBudowlane, Dostawy and
                 // Uslugi.
                 decimal roboty = umowaRealized.Where(
@@ -1283,7 +1283,7 @@ namespace EwidencjaZamowienPublicznych
                     });
 
                 ec = 25;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Dostawy;
@@ -1295,7 +1295,7 @@ namespace EwidencjaZamowienPublicznych
 
                     }).ToList();
 
-                decimal inne = umowaRealized.Where(
+                decimal dostawy = umowaRealized.Where(
                    delegate(Umowa u)
                    {
                        if (filteredPostepowaniaUniqueIDs.Contains(u.PostepowanieUniqueID))
@@ -1310,7 +1310,7 @@ namespace EwidencjaZamowienPublicznych
                    });
 
                 ec = 26;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Where(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return p.TypZamowienia != null && p.TypZamowienia.Value == Enums.TaskTypes.Uslugi;
@@ -1323,7 +1323,7 @@ namespace EwidencjaZamowienPublicznych
                     }).ToList();
 
                 ec = 27;
-                decimal wspolne = umowaRealized.Where(delegate(Umowa u)
+                decimal uslugi = umowaRealized.Where(delegate(Umowa u)
                 {
                     if (filteredPostepowaniaUniqueIDs.Contains(u.PostepowanieUniqueID))
                     {
@@ -1348,13 +1348,13 @@ namespace EwidencjaZamowienPublicznych
                         {
                             dto.T3_Roboty[i] = roboty;
                         }
-                        if (inne != 0)
+                        if (dostawy != 0)
                         {
-                            dto.T3_Dostawy[i] = inne;
+                            dto.T3_Dostawy[i] = dostawy;
                         }
-                        if (wspolne != 0)
+                        if (uslugi != 0)
                         {
-                            dto.T3_Uslugi[i] = wspolne;
+                            dto.T3_Uslugi[i] = uslugi;
                         }
                     }
                 }
@@ -1364,20 +1364,20 @@ namespace EwidencjaZamowienPublicznych
                 {
                     dto.T3_Roboty[dto.T3_Roboty.Length - 1] = roboty;
                 }
-                if (inne != 0)
+                if (dostawy != 0)
                 {
-                    dto.T3_Dostawy[dto.T3_Dostawy.Length - 1] = inne;
+                    dto.T3_Dostawy[dto.T3_Dostawy.Length - 1] = dostawy;
                 }
-                if (wspolne != 0)
+                if (uslugi != 0)
                 {
-                    dto.T3_Uslugi[dto.T3_Uslugi.Length - 1] = wspolne;
+                    dto.T3_Uslugi[dto.T3_Uslugi.Length - 1] = uslugi;
                 }
 
                 ec = 30;
                 postepowaniaAll = parentMainForm.PostepowaniaCollection.Items.ToList();
 
                 ec = 31;
-                postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         if (p.WartoscSzacunkowaProg == "od 30.000 do progów UE")
@@ -1461,7 +1461,7 @@ namespace EwidencjaZamowienPublicznych
                         for (int index = 0; index < podstawaPrawna.Count; index++)
                         {
                             ec = 37;
-                            IEnumerable<Postepowanie> postepowania = postepowaniaPowyzejProgiUe.Where(
+                            IEnumerable<Postepowanie> postepowania = postepowaniaWybrane.Where(
                                 delegate(Postepowanie p)
                                 {
                                     if (p.TrybPostepowania != null)
@@ -1607,14 +1607,14 @@ namespace EwidencjaZamowienPublicznych
                 ec = 110;
                 // T6 for 2015 takes proceedings in the highest band only. Steps 151 and 152 then
                 // keep those with a Rok contract that has Netto.
-                postepowaniaPowyzejProgiUe = postepowaniaAll.Where(
+                postepowaniaWybrane = postepowaniaAll.Where(
                     delegate(Postepowanie p)
                     {
                         return p.WartoscSzacunkowaProg == "powyżej najwyższych wartości";
                     });
 
                 ec = 150;
-                filteredPostepowaniaUniqueIDs = postepowaniaPowyzejProgiUe.Select(
+                filteredPostepowaniaUniqueIDs = postepowaniaWybrane.Select(
                         delegate(Postepowanie p)
                         {
                             return p.UniqueID;
@@ -1639,7 +1639,7 @@ namespace EwidencjaZamowienPublicznych
                     }).ToList();
 
                 ec = 152;
-                postepowaniaPowyzejProgiUe = postepowaniaPowyzejProgiUe.Where(
+                postepowaniaWybrane = postepowaniaWybrane.Where(
                     delegate(Postepowanie p)
                     {
                         return filteredPostepowaniaUniqueIDs.Contains(p.UniqueID);
@@ -1647,7 +1647,7 @@ namespace EwidencjaZamowienPublicznych
                     });
 
                 ec = 153;
-                dto.SetT6(postepowaniaPowyzejProgiUe);
+                dto.SetT6(postepowaniaWybrane);
 
                 ec = 154;
                 EZPOffice.ZPSR zpsr = new EZPOffice.ZPSR();

@@ -635,7 +635,7 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 
 		public static List<CPVData> LoadCPV()
 		{
-			var txt = new List<CPVData>();
+			var cpvList = new List<CPVData>();
 			var exeLocation = Assembly.GetExecutingAssembly().Location;
 			exeLocation = Path.GetDirectoryName(exeLocation);
 			// The CPV list is read from cpv\cpv.dat next to the executable; a missing file gives
@@ -643,7 +643,7 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 			var cpvLocation = Path.Combine(exeLocation, @"cpv\cpv.dat");
 			if (!File.Exists(cpvLocation))
 			{
-				return txt;
+				return cpvList;
 			}
 
 			// The file is decoded as windows-1250.
@@ -665,10 +665,10 @@ private void tbtnSprawozdanieRoczne_Click(object sender, EventArgs e)
 						CPV = s[1],
 						Name = s[2]
 					};
-					txt.Add(cpv);
+					cpvList.Add(cpv);
 				}
 			}
-			return txt;
+			return cpvList;
 		}
 
 		private void tbtnPlanZamowien_Click(object sender, EventArgs e)

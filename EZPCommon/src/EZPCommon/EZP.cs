@@ -51,30 +51,30 @@ namespace EZPCommon
                         // Katalog na dane w Przetargi4 .. 
                         subDirectory = (string)progRegKey.GetValue("WorkingPath");
 
-                        var value2 = progRegKey.GetValue("EwidencjaWorkingPath");
-                        if (value2 != null)
-                            settings.WorkingDirectory = value2.ToString();
+                        var value = progRegKey.GetValue("EwidencjaWorkingPath");
+                        if (value != null)
+                            settings.WorkingDirectory = value.ToString();
 
-                        value2 = progRegKey.GetValue("EURO");
+                        value = progRegKey.GetValue("EURO");
 
                         // Convert.ToInt32 throws on non-numeric data. The catch then stops reading the
                         // rest of the values.
-                        if (value2 != null)
-                            settings.EURO = Convert.ToInt32(value2);
+                        if (value != null)
+                            settings.EURO = Convert.ToInt32(value);
 
-                        value2 = progRegKey.GetValue("ProgiUnijne134");
+                        value = progRegKey.GetValue("ProgiUnijne134");
 
-                        if (value2 != null)
-                            settings.ProgiUnijne134 = Convert.ToBoolean(value2);
+                        if (value != null)
+                            settings.ProgiUnijne134 = Convert.ToBoolean(value);
 
-                        value2 = progRegKey.GetValue("ZamSektorowe");
+                        value = progRegKey.GetValue("ZamSektorowe");
 
-                        if (value2 != null)
-                            settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego = value2.ToString();
+                        if (value != null)
+                            settings.PrzedmiotDzialalnosciZamawiajacegoSektorowego = value.ToString();
 
-                        value2 = progRegKey.GetValue("exportPath");
-                        if (value2 != null)
-                            settings.TemporaryDirectory = value2.ToString();
+                        value = progRegKey.GetValue("exportPath");
+                        if (value != null)
+                            settings.TemporaryDirectory = value.ToString();
                     }
                 }
 
@@ -179,8 +179,8 @@ namespace EZPCommon
                 if (File.Exists(umowaFileName))
                 {
                     XmlSerializerGeneric<UmowaCollection> xmlSerializer = new XmlSerializerGeneric<UmowaCollection>();
-                    string xml2 = File.ReadAllText(umowaFileName, Encoding.UTF8);
-                    umowaCollection = xmlSerializer.Read(xml2);
+                    string xml = File.ReadAllText(umowaFileName, Encoding.UTF8);
+                    umowaCollection = xmlSerializer.Read(xml);
                 }
 
                 string postepowaniaFilename = Path.Combine(settings.WorkingDirectory, postepowaniaDataFileName);
@@ -188,8 +188,8 @@ namespace EZPCommon
                 if (File.Exists(postepowaniaFilename))
                 {
                     XmlSerializerGeneric<PostepowanieCollection> xmlSerializer = new XmlSerializerGeneric<PostepowanieCollection>();
-                    string xml2 = File.ReadAllText(postepowaniaFilename, Encoding.UTF8);
-                    postepowaniaCollection = xmlSerializer.Read(xml2);
+                    string xml = File.ReadAllText(postepowaniaFilename, Encoding.UTF8);
+                    postepowaniaCollection = xmlSerializer.Read(xml);
                 }
 
                 string fakturaFilename = Path.Combine(settings.WorkingDirectory, fakturaDataFileName);
@@ -197,8 +197,8 @@ namespace EZPCommon
                 if (File.Exists(fakturaFilename))
                 {
                     XmlSerializerGeneric<FakturaCollection> xmlSerializer = new XmlSerializerGeneric<FakturaCollection>();
-                    string xml2 = File.ReadAllText(fakturaFilename, Encoding.UTF8);
-                    fakturaCollection = xmlSerializer.Read(xml2);
+                    string xml = File.ReadAllText(fakturaFilename, Encoding.UTF8);
+                    fakturaCollection = xmlSerializer.Read(xml);
                 }
 
                 string wykonawcaFilename = Path.Combine(settings.WorkingDirectory, wykonawcaDataFileName);
@@ -206,8 +206,8 @@ namespace EZPCommon
                 if (File.Exists(wykonawcaFilename))
                 {
                     XmlSerializerGeneric<WykonawcaCollection> xmlSerializer = new XmlSerializerGeneric<WykonawcaCollection>();
-                    string xml2 = File.ReadAllText(wykonawcaFilename, Encoding.UTF8);
-                    wykonawcaCollection = xmlSerializer.Read(xml2);
+                    string xml = File.ReadAllText(wykonawcaFilename, Encoding.UTF8);
+                    wykonawcaCollection = xmlSerializer.Read(xml);
                 }
 
                 string zamowieniaFilename = Path.Combine(settings.WorkingDirectory, zamowieniaDataFileName);
@@ -215,8 +215,8 @@ namespace EZPCommon
                 if (File.Exists(zamowieniaFilename))
                 {
                     XmlSerializerGeneric<ZamowienieCollection> xmlSerializer = new XmlSerializerGeneric<ZamowienieCollection>();
-                    string xml2 = File.ReadAllText(zamowieniaFilename, Encoding.UTF8);
-                    zamowieniaCollection = xmlSerializer.Read(xml2);
+                    string xml = File.ReadAllText(zamowieniaFilename, Encoding.UTF8);
+                    zamowieniaCollection = xmlSerializer.Read(xml);
                 }
 
 

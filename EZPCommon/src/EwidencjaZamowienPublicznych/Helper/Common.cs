@@ -23,8 +23,7 @@ namespace EwidencjaZamowienPublicznych.Helper
       try
       {
         val = val.Replace(",", ".").Replace(" ", "").Replace("\xA0","").Trim();
-        decimal ret = Convert.ToDecimal(val, CultureInfo.InvariantCulture);
-        return ret;
+        return Convert.ToDecimal(val, CultureInfo.InvariantCulture);
       }
       catch (Exception)
       {
