@@ -306,10 +306,9 @@ namespace EwidencjaZamowienPublicznych
                     decimal wartoscFaktur = faktury.Where(
                     delegate(Faktura f)
                     {
-                        Guid umowaID = f.UmowaUniqueID;
                         // Only invoices with no linked contract (UmowaUniqueID is Guid.Empty) are
                         // added here. An invoice tied to a contract never adds to this row.
-                        if(umowaID == Guid.Empty) {
+                        if(f.UmowaUniqueID == Guid.Empty) {
                             
                             if (f.Netto != null)
                             {
@@ -1143,9 +1142,8 @@ namespace EwidencjaZamowienPublicznych
                     decimal wartoscFaktur = faktury.Where(
                     delegate(Faktura f)
                     {
-                        Guid umowaID = f.UmowaUniqueID;
                         // Only invoices not linked to a contract are added to row 1.
-                        if(umowaID == Guid.Empty) {
+                        if(f.UmowaUniqueID == Guid.Empty) {
                             
                             if (f.Netto != null)
                             {

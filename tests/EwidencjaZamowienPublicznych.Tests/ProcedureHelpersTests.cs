@@ -85,7 +85,7 @@ namespace EwidencjaZamowienPublicznych.Tests
         }
 
         /// <summary>
-        /// The scenario: Cena 60 and Termin realizacji 40, offers 80 000 / 30 days and
+        /// A worked example: Cena 60 and Termin realizacji 40, offers 80 000 / 30 days and
         /// 100 000 / 60 days, all entered through the dialogs, score 100,00 and 48,00.
         /// </summary>
         [Fact]
